@@ -8,10 +8,6 @@ namespace valvotec.BaroService_TI {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BaroService_TISoap", Namespace="http://ws.baroservice.com/")]
     public partial class BaroService_TI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetJicInRegistURL", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetJicInRegistURL(string CERTKEY, string CorpNum, string UserID, string PWD) {
@@ -552,6 +548,533 @@ namespace valvotec.BaroService_TI {
                         CorpNum,
                         ChargeCode});
             return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetChargeUnitCostAsync(string CERTKEY, string CorpNum, int ChargeCode) {
+            this.GetChargeUnitCostAsync(CERTKEY, CorpNum, ChargeCode, null);
+        }
+        
+        /// <remarks/>
+        public void GetChargeUnitCostAsync(string CERTKEY, string CorpNum, int ChargeCode, object userState) {
+            if ((this.GetChargeUnitCostOperationCompleted == null)) {
+                this.GetChargeUnitCostOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetChargeUnitCostOperationCompleted);
+            }
+            this.InvokeAsync("GetChargeUnitCost", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ChargeCode}, this.GetChargeUnitCostOperationCompleted, userState);
+        }
+        
+        private void OnGetChargeUnitCostOperationCompleted(object arg) {
+            if ((this.GetChargeUnitCostCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetChargeUnitCostCompleted(this, new GetChargeUnitCostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCashChargeURL", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetCashChargeURL(string CERTKEY, string CorpNum, string ID, string PWD) {
+            object[] results = this.Invoke("GetCashChargeURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCashChargeURLAsync(string CERTKEY, string CorpNum, string ID, string PWD) {
+            this.GetCashChargeURLAsync(CERTKEY, CorpNum, ID, PWD, null);
+        }
+        
+        /// <remarks/>
+        public void GetCashChargeURLAsync(string CERTKEY, string CorpNum, string ID, string PWD, object userState) {
+            if ((this.GetCashChargeURLOperationCompleted == null)) {
+                this.GetCashChargeURLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCashChargeURLOperationCompleted);
+            }
+            this.InvokeAsync("GetCashChargeURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD}, this.GetCashChargeURLOperationCompleted, userState);
+        }
+        
+        private void OnGetCashChargeURLOperationCompleted(object arg) {
+            if ((this.GetCashChargeURLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCashChargeURLCompleted(this, new GetCashChargeURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCertificateRegistDate", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetCertificateRegistDate(string CERTKEY, string CorpNum) {
+            object[] results = this.Invoke("GetCertificateRegistDate", new object[] {
+                        CERTKEY,
+                        CorpNum});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCertificateRegistDateAsync(string CERTKEY, string CorpNum) {
+            this.GetCertificateRegistDateAsync(CERTKEY, CorpNum, null);
+        }
+        
+        /// <remarks/>
+        public void GetCertificateRegistDateAsync(string CERTKEY, string CorpNum, object userState) {
+            if ((this.GetCertificateRegistDateOperationCompleted == null)) {
+                this.GetCertificateRegistDateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCertificateRegistDateOperationCompleted);
+            }
+            this.InvokeAsync("GetCertificateRegistDate", new object[] {
+                        CERTKEY,
+                        CorpNum}, this.GetCertificateRegistDateOperationCompleted, userState);
+        }
+        
+        private void OnGetCertificateRegistDateOperationCompleted(object arg) {
+            if ((this.GetCertificateRegistDateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCertificateRegistDateCompleted(this, new GetCertificateRegistDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCertificateExpireDate", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetCertificateExpireDate(string CERTKEY, string CorpNum) {
+            object[] results = this.Invoke("GetCertificateExpireDate", new object[] {
+                        CERTKEY,
+                        CorpNum});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCertificateExpireDateAsync(string CERTKEY, string CorpNum) {
+            this.GetCertificateExpireDateAsync(CERTKEY, CorpNum, null);
+        }
+        
+        /// <remarks/>
+        public void GetCertificateExpireDateAsync(string CERTKEY, string CorpNum, object userState) {
+            if ((this.GetCertificateExpireDateOperationCompleted == null)) {
+                this.GetCertificateExpireDateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCertificateExpireDateOperationCompleted);
+            }
+            this.InvokeAsync("GetCertificateExpireDate", new object[] {
+                        CERTKEY,
+                        CorpNum}, this.GetCertificateExpireDateOperationCompleted, userState);
+        }
+        
+        private void OnGetCertificateExpireDateOperationCompleted(object arg) {
+            if ((this.GetCertificateExpireDateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCertificateExpireDateCompleted(this, new GetCertificateExpireDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/CheckCERTIsValid", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int CheckCERTIsValid(string CERTKEY, string CorpNum) {
+            object[] results = this.Invoke("CheckCERTIsValid", new object[] {
+                        CERTKEY,
+                        CorpNum});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CheckCERTIsValidAsync(string CERTKEY, string CorpNum) {
+            this.CheckCERTIsValidAsync(CERTKEY, CorpNum, null);
+        }
+        
+        /// <remarks/>
+        public void CheckCERTIsValidAsync(string CERTKEY, string CorpNum, object userState) {
+            if ((this.CheckCERTIsValidOperationCompleted == null)) {
+                this.CheckCERTIsValidOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckCERTIsValidOperationCompleted);
+            }
+            this.InvokeAsync("CheckCERTIsValid", new object[] {
+                        CERTKEY,
+                        CorpNum}, this.CheckCERTIsValidOperationCompleted, userState);
+        }
+        
+        private void OnCheckCERTIsValidOperationCompleted(object arg) {
+            if ((this.CheckCERTIsValidCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CheckCERTIsValidCompleted(this, new CheckCERTIsValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCertificateRegistURL", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetCertificateRegistURL(string CERTKEY, string CorpNum, string ID, string PWD) {
+            object[] results = this.Invoke("GetCertificateRegistURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCertificateRegistURLAsync(string CERTKEY, string CorpNum, string ID, string PWD) {
+            this.GetCertificateRegistURLAsync(CERTKEY, CorpNum, ID, PWD, null);
+        }
+        
+        /// <remarks/>
+        public void GetCertificateRegistURLAsync(string CERTKEY, string CorpNum, string ID, string PWD, object userState) {
+            if ((this.GetCertificateRegistURLOperationCompleted == null)) {
+                this.GetCertificateRegistURLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCertificateRegistURLOperationCompleted);
+            }
+            this.InvokeAsync("GetCertificateRegistURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD}, this.GetCertificateRegistURLOperationCompleted, userState);
+        }
+        
+        private void OnGetCertificateRegistURLOperationCompleted(object arg) {
+            if ((this.GetCertificateRegistURLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCertificateRegistURLCompleted(this, new GetCertificateRegistURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetLoginURL", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetLoginURL(string CERTKEY, string CorpNum, string ID, string PWD) {
+            object[] results = this.Invoke("GetLoginURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetLoginURLAsync(string CERTKEY, string CorpNum, string ID, string PWD) {
+            this.GetLoginURLAsync(CERTKEY, CorpNum, ID, PWD, null);
+        }
+        
+        /// <remarks/>
+        public void GetLoginURLAsync(string CERTKEY, string CorpNum, string ID, string PWD, object userState) {
+            if ((this.GetLoginURLOperationCompleted == null)) {
+                this.GetLoginURLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLoginURLOperationCompleted);
+            }
+            this.InvokeAsync("GetLoginURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD}, this.GetLoginURLOperationCompleted, userState);
+        }
+        
+        private void OnGetLoginURLOperationCompleted(object arg) {
+            if ((this.GetLoginURLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetLoginURLCompleted(this, new GetLoginURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/RegistSMSFromNumber", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int RegistSMSFromNumber(string CERTKEY, string CorpNum, string FromNumber) {
+            object[] results = this.Invoke("RegistSMSFromNumber", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        FromNumber});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void RegistSMSFromNumberAsync(string CERTKEY, string CorpNum, string FromNumber) {
+            this.RegistSMSFromNumberAsync(CERTKEY, CorpNum, FromNumber, null);
+        }
+        
+        /// <remarks/>
+        public void RegistSMSFromNumberAsync(string CERTKEY, string CorpNum, string FromNumber, object userState) {
+            if ((this.RegistSMSFromNumberOperationCompleted == null)) {
+                this.RegistSMSFromNumberOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRegistSMSFromNumberOperationCompleted);
+            }
+            this.InvokeAsync("RegistSMSFromNumber", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        FromNumber}, this.RegistSMSFromNumberOperationCompleted, userState);
+        }
+        
+        private void OnRegistSMSFromNumberOperationCompleted(object arg) {
+            if ((this.RegistSMSFromNumberCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RegistSMSFromNumberCompleted(this, new RegistSMSFromNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/CheckSMSFromNumber", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int CheckSMSFromNumber(string CERTKEY, string CorpNum, string FromNumber) {
+            object[] results = this.Invoke("CheckSMSFromNumber", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        FromNumber});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CheckSMSFromNumberAsync(string CERTKEY, string CorpNum, string FromNumber) {
+            this.CheckSMSFromNumberAsync(CERTKEY, CorpNum, FromNumber, null);
+        }
+        
+        /// <remarks/>
+        public void CheckSMSFromNumberAsync(string CERTKEY, string CorpNum, string FromNumber, object userState) {
+            if ((this.CheckSMSFromNumberOperationCompleted == null)) {
+                this.CheckSMSFromNumberOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckSMSFromNumberOperationCompleted);
+            }
+            this.InvokeAsync("CheckSMSFromNumber", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        FromNumber}, this.CheckSMSFromNumberOperationCompleted, userState);
+        }
+        
+        private void OnCheckSMSFromNumberOperationCompleted(object arg) {
+            if ((this.CheckSMSFromNumberCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CheckSMSFromNumberCompleted(this, new CheckSMSFromNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetSMSFromNumbers", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public FromNumber[] GetSMSFromNumbers(string CERTKEY, string CorpNum) {
+            object[] results = this.Invoke("GetSMSFromNumbers", new object[] {
+                        CERTKEY,
+                        CorpNum});
+            return ((FromNumber[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetSMSFromNumbersAsync(string CERTKEY, string CorpNum) {
+            this.GetSMSFromNumbersAsync(CERTKEY, CorpNum, null);
+        }
+        
+        /// <remarks/>
+        public void GetSMSFromNumbersAsync(string CERTKEY, string CorpNum, object userState) {
+            if ((this.GetSMSFromNumbersOperationCompleted == null)) {
+                this.GetSMSFromNumbersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSMSFromNumbersOperationCompleted);
+            }
+            this.InvokeAsync("GetSMSFromNumbers", new object[] {
+                        CERTKEY,
+                        CorpNum}, this.GetSMSFromNumbersOperationCompleted, userState);
+        }
+        
+        private void OnGetSMSFromNumbersOperationCompleted(object arg) {
+            if ((this.GetSMSFromNumbersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSMSFromNumbersCompleted(this, new GetSMSFromNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetSMSFromNumberURL", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetSMSFromNumberURL(string CERTKEY, string CorpNum, string ID, string PWD) {
+            object[] results = this.Invoke("GetSMSFromNumberURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetSMSFromNumberURLAsync(string CERTKEY, string CorpNum, string ID, string PWD) {
+            this.GetSMSFromNumberURLAsync(CERTKEY, CorpNum, ID, PWD, null);
+        }
+        
+        /// <remarks/>
+        public void GetSMSFromNumberURLAsync(string CERTKEY, string CorpNum, string ID, string PWD, object userState) {
+            if ((this.GetSMSFromNumberURLOperationCompleted == null)) {
+                this.GetSMSFromNumberURLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSMSFromNumberURLOperationCompleted);
+            }
+            this.InvokeAsync("GetSMSFromNumberURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD}, this.GetSMSFromNumberURLOperationCompleted, userState);
+        }
+        
+        private void OnGetSMSFromNumberURLOperationCompleted(object arg) {
+            if ((this.GetSMSFromNumberURLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSMSFromNumberURLCompleted(this, new GetSMSFromNumberURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/CheckFaxFromNumber", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int CheckFaxFromNumber(string CERTKEY, string CorpNum, string FromNumber) {
+            object[] results = this.Invoke("CheckFaxFromNumber", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        FromNumber});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CheckFaxFromNumberAsync(string CERTKEY, string CorpNum, string FromNumber) {
+            this.CheckFaxFromNumberAsync(CERTKEY, CorpNum, FromNumber, null);
+        }
+        
+        /// <remarks/>
+        public void CheckFaxFromNumberAsync(string CERTKEY, string CorpNum, string FromNumber, object userState) {
+            if ((this.CheckFaxFromNumberOperationCompleted == null)) {
+                this.CheckFaxFromNumberOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckFaxFromNumberOperationCompleted);
+            }
+            this.InvokeAsync("CheckFaxFromNumber", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        FromNumber}, this.CheckFaxFromNumberOperationCompleted, userState);
+        }
+        
+        private void OnCheckFaxFromNumberOperationCompleted(object arg) {
+            if ((this.CheckFaxFromNumberCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CheckFaxFromNumberCompleted(this, new CheckFaxFromNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetFaxFromNumbers", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public FromNumber[] GetFaxFromNumbers(string CERTKEY, string CorpNum) {
+            object[] results = this.Invoke("GetFaxFromNumbers", new object[] {
+                        CERTKEY,
+                        CorpNum});
+            return ((FromNumber[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetFaxFromNumbersAsync(string CERTKEY, string CorpNum) {
+            this.GetFaxFromNumbersAsync(CERTKEY, CorpNum, null);
+        }
+        
+        /// <remarks/>
+        public void GetFaxFromNumbersAsync(string CERTKEY, string CorpNum, object userState) {
+            if ((this.GetFaxFromNumbersOperationCompleted == null)) {
+                this.GetFaxFromNumbersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFaxFromNumbersOperationCompleted);
+            }
+            this.InvokeAsync("GetFaxFromNumbers", new object[] {
+                        CERTKEY,
+                        CorpNum}, this.GetFaxFromNumbersOperationCompleted, userState);
+        }
+        
+        private void OnGetFaxFromNumbersOperationCompleted(object arg) {
+            if ((this.GetFaxFromNumbersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetFaxFromNumbersCompleted(this, new GetFaxFromNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetFaxFromNumberURL", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetFaxFromNumberURL(string CERTKEY, string CorpNum, string ID, string PWD) {
+            object[] results = this.Invoke("GetFaxFromNumberURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetFaxFromNumberURLAsync(string CERTKEY, string CorpNum, string ID, string PWD) {
+            this.GetFaxFromNumberURLAsync(CERTKEY, CorpNum, ID, PWD, null);
+        }
+        
+        /// <remarks/>
+        public void GetFaxFromNumberURLAsync(string CERTKEY, string CorpNum, string ID, string PWD, object userState) {
+            if ((this.GetFaxFromNumberURLOperationCompleted == null)) {
+                this.GetFaxFromNumberURLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFaxFromNumberURLOperationCompleted);
+            }
+            this.InvokeAsync("GetFaxFromNumberURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD}, this.GetFaxFromNumberURLOperationCompleted, userState);
+        }
+        
+        private void OnGetFaxFromNumberURLOperationCompleted(object arg) {
+            if ((this.GetFaxFromNumberURLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetFaxFromNumberURLCompleted(this, new GetFaxFromNumberURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetErrString", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetErrString(string CERTKEY, int ErrCode) {
+            object[] results = this.Invoke("GetErrString", new object[] {
+                        CERTKEY,
+                        ErrCode});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetErrStringAsync(string CERTKEY, int ErrCode) {
+            this.GetErrStringAsync(CERTKEY, ErrCode, null);
+        }
+        
+        /// <remarks/>
+        public void GetErrStringAsync(string CERTKEY, int ErrCode, object userState) {
+            if ((this.GetErrStringOperationCompleted == null)) {
+                this.GetErrStringOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetErrStringOperationCompleted);
+            }
+            this.InvokeAsync("GetErrString", new object[] {
+                        CERTKEY,
+                        ErrCode}, this.GetErrStringOperationCompleted, userState);
+        }
+        
+        private void OnGetErrStringOperationCompleted(object arg) {
+            if ((this.GetErrStringCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetErrStringCompleted(this, new GetErrStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/Ping", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void Ping() {
+            this.Invoke("Ping", new object[0]);
+        }
+        
+        /// <remarks/>
+        public void PingAsync() {
+            this.PingAsync(null);
+        }
+        
+        /// <remarks/>
+        public void PingAsync(object userState) {
+            if ((this.PingOperationCompleted == null)) {
+                this.PingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPingOperationCompleted);
+            }
+            this.InvokeAsync("Ping", new object[0], this.PingOperationCompleted, userState);
+        }
+        
+        private void OnPingOperationCompleted(object arg) {
+            if ((this.PingCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.PingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
 }

@@ -6,10 +6,6 @@ namespace valvotec.BaroService_TI {
     using System.Xml.Serialization;
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BaroService_TISoap", Namespace="http://ws.baroservice.com/")]
     public partial class BaroService_TI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

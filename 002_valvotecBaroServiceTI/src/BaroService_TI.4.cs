@@ -5,10 +5,6 @@ namespace valvotec.BaroService_TI {
     using System.Web.Services.Protocols;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BaroService_TISoap", Namespace="http://ws.baroservice.com/")]
     public partial class BaroService_TI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnRegistTaxInvoiceReverseOperationCompleted(object arg) {

@@ -14,13 +14,13 @@ namespace valvotec.BaroService_TI {
         /// own args type.
         /// </summary>
         private void OnReSendSMSOperationCompleted(object arg) {
-            // When this field is null the result of the finished call is dropped. Nothing else
-            // observes it, and a failed call raises nothing.
-            if ((this.ba != null)) {
+            // When ReSendSMSCompleted is null the result of the finished call is dropped, a failed
+            // call's error included. Nothing else observes it.
+            if ((this.ReSendSMSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The server's Error and Cancelled flags are passed through unchanged, so a failed
                 // call reaches the handler instead of throwing on the caller's thread.
-                this.ba(this, new ReSendSMSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReSendSMSCompleted(this, new ReSendSMSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -73,9 +73,9 @@ namespace valvotec.BaroService_TI {
         /// Same pattern as the other completion handlers: nothing is raised when the field is null.
         /// </summary>
         private void OnSendInvoiceSMSOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.SendInvoiceSMSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new SendInvoiceSMSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendInvoiceSMSCompleted(this, new SendInvoiceSMSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +124,9 @@ namespace valvotec.BaroService_TI {
         /// When the field is null the fax result is discarded silently.
         /// </summary>
         private void OnSendInvoiceFaxOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.SendInvoiceFaxCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new SendInvoiceFaxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendInvoiceFaxCompleted(this, new SendInvoiceFaxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,9 +170,9 @@ namespace valvotec.BaroService_TI {
         /// The link is delivered only if the field is non-null at completion time.
         /// </summary>
         private void OnGetBaroBillURLOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.GetBaroBillURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new GetBaroBillURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBaroBillURLCompleted(this, new GetBaroBillURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,9 +217,9 @@ namespace valvotec.BaroService_TI {
         /// A null field means the completion is not reported.
         /// </summary>
         private void OnGetTaxInvoicePopUpURLOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.GetTaxInvoicePopUpURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new GetTaxInvoicePopUpURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxInvoicePopUpURLCompleted(this, new GetTaxInvoicePopUpURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace valvotec.BaroService_TI {
         /// Completion is dropped when the field is null.
         /// </summary>
         private void OnGetTaxInvoicePopUpURLIKOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.GetTaxInvoicePopUpURLIKCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new GetTaxInvoicePopUpURLIKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxInvoicePopUpURLIKCompleted(this, new GetTaxInvoicePopUpURLIKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +307,9 @@ namespace valvotec.BaroService_TI {
         /// Completion is dropped when the field is null.
         /// </summary>
         private void OnGetTaxInvoicePopUpURLNKOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.GetTaxInvoicePopUpURLNKCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new GetTaxInvoicePopUpURLNKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxInvoicePopUpURLNKCompleted(this, new GetTaxInvoicePopUpURLNKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace valvotec.BaroService_TI {
         /// Completion is dropped when the field is null.
         /// </summary>
         private void OnGetTaxInvoicePrintURLOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.GetTaxInvoicePrintURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new GetTaxInvoicePrintURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxInvoicePrintURLCompleted(this, new GetTaxInvoicePrintURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace valvotec.BaroService_TI {
         /// Completion is dropped when the field is null.
         /// </summary>
         private void OnGetTaxInvoicePrintURLIKOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.GetTaxInvoicePrintURLIKCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new GetTaxInvoicePrintURLIKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxInvoicePrintURLIKCompleted(this, new GetTaxInvoicePrintURLIKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace valvotec.BaroService_TI {
         /// Completion is dropped when the field is null.
         /// </summary>
         private void OnGetTaxInvoicesPrintURLOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.GetTaxInvoicesPrintURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new GetTaxInvoicesPrintURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxInvoicesPrintURLCompleted(this, new GetTaxInvoicesPrintURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,9 +487,9 @@ namespace valvotec.BaroService_TI {
         /// Completion is dropped when the field is null.
         /// </summary>
         private void OnGetTaxinvoiceMailURLOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.GetTaxinvoiceMailURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new GetTaxinvoiceMailURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxinvoiceMailURLCompleted(this, new GetTaxinvoiceMailURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +529,9 @@ namespace valvotec.BaroService_TI {
         /// Completion is dropped when the field is null.
         /// </summary>
         private void OnGetTaxInvoiceMailURLNKOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.GetTaxInvoiceMailURLNKCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new GetTaxInvoiceMailURLNKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxInvoiceMailURLNKCompleted(this, new GetTaxInvoiceMailURLNKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -580,9 +580,9 @@ namespace valvotec.BaroService_TI {
         /// Completion is dropped when the field is null.
         /// </summary>
         private void OnGetTaxInvoiceSalesListOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.GetTaxInvoiceSalesListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new GetTaxInvoiceSalesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxInvoiceSalesListCompleted(this, new GetTaxInvoiceSalesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -630,9 +630,9 @@ namespace valvotec.BaroService_TI {
         /// Completion is dropped when the field is null.
         /// </summary>
         private void OnGetTaxInvoiceSalesListExOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.GetTaxInvoiceSalesListExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new GetTaxInvoiceSalesListExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxInvoiceSalesListExCompleted(this, new GetTaxInvoiceSalesListExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

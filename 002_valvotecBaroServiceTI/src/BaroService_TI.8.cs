@@ -71,14 +71,15 @@ namespace valvotec.BaroService_TI {
         /// when the call was started. A UI caller therefore gets the result back on its own thread.
         /// </summary>
         private void OnGetTaxInvoicePurchaseListOperationCompleted(object arg) {
-            // When nothing is attached to bo, the outcome is dropped, including any error. A
-            // caller that needs to see failures must attach a handler before starting the call.
-            if ((this.bo != null)) {
+            // When nothing is attached to GetTaxInvoicePurchaseListCompleted, the outcome is
+            // dropped, including any error. A caller that needs to see failures must attach a
+            // handler before starting the call.
+            if ((this.GetTaxInvoicePurchaseListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. The
                 // userState given at the call is the only way to tell which of several outstanding
                 // queries this one is.
-                this.bo(this, new GetTaxInvoicePurchaseListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetTaxInvoicePurchaseListCompleted(this, new GetTaxInvoicePurchaseListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -123,11 +124,12 @@ namespace valvotec.BaroService_TI {
         }
 
         private void OnGetTaxInvoicePurchaseListExOperationCompleted(object arg) {
-            // Completion is reported through bp, a separate field from the one used by the non-Ex
-            // purchase query. Attaching to one does not cover the other.
-            if ((this.bp != null)) {
+            // Completion is reported through GetTaxInvoicePurchaseListExCompleted, a separate
+            // event from the one used by the non-Ex purchase query. Attaching to one does not
+            // cover the other.
+            if ((this.GetTaxInvoicePurchaseListExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new GetTaxInvoicePurchaseListExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetTaxInvoicePurchaseListExCompleted(this, new GetTaxInvoicePurchaseListExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -175,10 +177,11 @@ namespace valvotec.BaroService_TI {
         }
 
         private void OnGetDailyTaxInvoiceSalesListOperationCompleted(object arg) {
-            // The outcome is dropped when bq is null, as with every completion method here.
-            if ((this.bq != null)) {
+            // The outcome is dropped when GetDailyTaxInvoiceSalesListCompleted is null, as with
+            // every completion method here.
+            if ((this.GetDailyTaxInvoiceSalesListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new GetDailyTaxInvoiceSalesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetDailyTaxInvoiceSalesListCompleted(this, new GetDailyTaxInvoiceSalesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -221,10 +224,10 @@ namespace valvotec.BaroService_TI {
         }
 
         private void OnGetDailyTaxInvoicePurchaseListOperationCompleted(object arg) {
-            // The outcome is dropped when br is null.
-            if ((this.br != null)) {
+            // The outcome is dropped when GetDailyTaxInvoicePurchaseListCompleted is null.
+            if ((this.GetDailyTaxInvoicePurchaseListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new GetDailyTaxInvoicePurchaseListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetDailyTaxInvoicePurchaseListCompleted(this, new GetDailyTaxInvoicePurchaseListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -274,10 +277,10 @@ namespace valvotec.BaroService_TI {
         }
 
         private void OnGetMonthlyTaxInvoiceSalesListOperationCompleted(object arg) {
-            // The outcome is dropped when bs is null.
-            if ((this.bs != null)) {
+            // The outcome is dropped when GetMonthlyTaxInvoiceSalesListCompleted is null.
+            if ((this.GetMonthlyTaxInvoiceSalesListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new GetMonthlyTaxInvoiceSalesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetMonthlyTaxInvoiceSalesListCompleted(this, new GetMonthlyTaxInvoiceSalesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -322,10 +325,10 @@ namespace valvotec.BaroService_TI {
         }
 
         private void OnGetMonthlyTaxInvoicePurchaseListOperationCompleted(object arg) {
-            // The outcome is dropped when bt is null.
-            if ((this.bt != null)) {
+            // The outcome is dropped when GetMonthlyTaxInvoicePurchaseListCompleted is null.
+            if ((this.GetMonthlyTaxInvoicePurchaseListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new GetMonthlyTaxInvoicePurchaseListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetMonthlyTaxInvoicePurchaseListCompleted(this, new GetMonthlyTaxInvoicePurchaseListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -375,10 +378,10 @@ namespace valvotec.BaroService_TI {
         }
 
         private void OnGetPeriodTaxInvoiceSalesListOperationCompleted(object arg) {
-            // The outcome is dropped when bu is null.
-            if ((this.bu != null)) {
+            // The outcome is dropped when GetPeriodTaxInvoiceSalesListCompleted is null.
+            if ((this.GetPeriodTaxInvoiceSalesListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new GetPeriodTaxInvoiceSalesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetPeriodTaxInvoiceSalesListCompleted(this, new GetPeriodTaxInvoiceSalesListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -423,10 +426,10 @@ namespace valvotec.BaroService_TI {
         }
 
         private void OnGetPeriodTaxInvoicePurchaseListOperationCompleted(object arg) {
-            // The outcome is dropped when bv is null.
-            if ((this.bv != null)) {
+            // The outcome is dropped when GetPeriodTaxInvoicePurchaseListCompleted is null.
+            if ((this.GetPeriodTaxInvoicePurchaseListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new GetPeriodTaxInvoicePurchaseListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetPeriodTaxInvoicePurchaseListCompleted(this, new GetPeriodTaxInvoicePurchaseListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -474,11 +477,11 @@ namespace valvotec.BaroService_TI {
         }
 
         private void OnGetMonthlyCountTaxInvoiceOperationCompleted(object arg) {
-            // The outcome is dropped when bw is null. The count, including an error, is lost if
-            // nothing is attached.
-            if ((this.bw != null)) {
+            // The outcome is dropped when GetMonthlyCountTaxInvoiceCompleted is null. The count,
+            // including an error, is lost if nothing is attached.
+            if ((this.GetMonthlyCountTaxInvoiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new GetMonthlyCountTaxInvoiceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetMonthlyCountTaxInvoiceCompleted(this, new GetMonthlyCountTaxInvoiceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -519,10 +522,10 @@ namespace valvotec.BaroService_TI {
         }
 
         private void OnGetCanceledTaxInvoiceMgtKeyOperationCompleted(object arg) {
-            // The outcome is dropped when bx is null.
-            if ((this.bx != null)) {
+            // The outcome is dropped when GetCanceledTaxInvoiceMgtKeyCompleted is null.
+            if ((this.GetCanceledTaxInvoiceMgtKeyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new GetCanceledTaxInvoiceMgtKeyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetCanceledTaxInvoiceMgtKeyCompleted(this, new GetCanceledTaxInvoiceMgtKeyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -567,10 +570,10 @@ namespace valvotec.BaroService_TI {
         }
 
         private void OnGetTaxInvoiceSalesListByIDOperationCompleted(object arg) {
-            // Completion for the sales-by-user query goes through bz.
-            if ((this.bz != null)) {
+            // Completion for the sales-by-user query goes through GetTaxInvoiceSalesListByIDCompleted.
+            if ((this.GetTaxInvoiceSalesListByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new GetTaxInvoiceSalesListByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetTaxInvoiceSalesListByIDCompleted(this, new GetTaxInvoiceSalesListByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

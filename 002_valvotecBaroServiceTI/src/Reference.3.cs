@@ -149,10 +149,6 @@ namespace valvotec.BaroService_TI {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    public delegate void RegistCorpCompletedEventHandler(object sender, RegistCorpCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
     public delegate void RegistModifyBrokerTaxInvoiceCompletedEventHandler(object sender, RegistModifyBrokerTaxInvoiceCompletedEventArgs e);
     
     /// <remarks/>
@@ -166,10 +162,6 @@ namespace valvotec.BaroService_TI {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
     public delegate void RegistModifyTaxInvoiceEXCompletedEventHandler(object sender, RegistModifyTaxInvoiceEXCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    public delegate void RegistSMSFromNumberCompletedEventHandler(object sender, RegistSMSFromNumberCompletedEventArgs e);
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
@@ -229,10 +221,6 @@ namespace valvotec.BaroService_TI {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    public delegate void UpdateCorpInfoCompletedEventHandler(object sender, UpdateCorpInfoCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
     public delegate void UpdateTaxInvoiceCompletedEventHandler(object sender, UpdateTaxInvoiceCompletedEventArgs e);
     
     /// <remarks/>
@@ -246,14 +234,6 @@ namespace valvotec.BaroService_TI {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
     public delegate void UpdateTaxInvoiceScrapCompletedEventHandler(object sender, UpdateTaxInvoiceScrapCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    public delegate void UpdateUserInfoCompletedEventHandler(object sender, UpdateUserInfoCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    public delegate void UpdateUserPWDCompletedEventHandler(object sender, UpdateUserPWDCompletedEventArgs e);
 }
 
 #pragma warning restore 1591

@@ -457,6 +457,47 @@ namespace valvotec.BaroService_TI {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.baroservice.com/")]
+    public partial class TaxInvoiceTradeLineItem {
+        
+        private string amountField;
+        
+        private string taxField;
+        
+        private string nameField;
+        
+        public string Amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+        
+        public string Tax {
+            get {
+                return this.taxField;
+            }
+            set {
+                this.taxField = value;
+            }
+        }
+        
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9149")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.baroservice.com/")]
     public partial class FromNumber {
         
         private string numberField;

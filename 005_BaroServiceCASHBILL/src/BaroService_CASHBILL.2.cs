@@ -8,41 +8,6 @@ namespace 현금영수증.BaroService_CASHBILL {
     
     
     public partial class BaroService_CASHBILL : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        /// <summary>
-        /// Only the Completed events for the cash-receipt operations below have raisers in this
-        /// part of the class; the ones declared here are raised by their own
-        /// On...OperationCompleted methods elsewhere in the partial class.
-        /// </summary>
-        public event GetJicInRegistURLCompletedEventHandler GetJicInRegistURLCompleted;
-        public event GetBusinessLicenseRegistURLCompletedEventHandler GetBusinessLicenseRegistURLCompleted;
-        public event GetBankBookRegistURLCompletedEventHandler GetBankBookRegistURLCompleted;
-        public event CheckCorpIsMemberCompletedEventHandler CheckCorpIsMemberCompleted;
-        public event RegistCorpCompletedEventHandler RegistCorpCompleted;
-        public event AddUserToCorpCompletedEventHandler AddUserToCorpCompleted;
-        public event UpdateCorpInfoCompletedEventHandler UpdateCorpInfoCompleted;
-        public event UpdateUserInfoCompletedEventHandler UpdateUserInfoCompleted;
-        public event UpdateUserPWDCompletedEventHandler UpdateUserPWDCompleted;
-        public event ChangeCorpManagerCompletedEventHandler ChangeCorpManagerCompleted;
-        public event GetCorpMemberContactsCompletedEventHandler GetCorpMemberContactsCompleted;
-        public event GetBalanceCostAmountCompletedEventHandler GetBalanceCostAmountCompleted;
-        public event GetBalanceCostAmountOfInterOPCompletedEventHandler GetBalanceCostAmountOfInterOPCompleted;
-        public event CheckChargeableCompletedEventHandler CheckChargeableCompleted;
-        public event GetChargeUnitCostCompletedEventHandler GetChargeUnitCostCompleted;
-        public event GetCashChargeURLCompletedEventHandler GetCashChargeURLCompleted;
-        public event GetCertificateRegistDateCompletedEventHandler GetCertificateRegistDateCompleted;
-        public event GetCertificateExpireDateCompletedEventHandler GetCertificateExpireDateCompleted;
-        public event CheckCERTIsValidCompletedEventHandler CheckCERTIsValidCompleted;
-        public event GetCertificateRegistURLCompletedEventHandler GetCertificateRegistURLCompleted;
-        public event GetLoginURLCompletedEventHandler GetLoginURLCompleted;
-        public event RegistSMSFromNumberCompletedEventHandler RegistSMSFromNumberCompleted;
-        public event CheckSMSFromNumberCompletedEventHandler CheckSMSFromNumberCompleted;
-        public event GetSMSFromNumbersCompletedEventHandler GetSMSFromNumbersCompleted;
-        public event GetSMSFromNumberURLCompletedEventHandler GetSMSFromNumberURLCompleted;
-        public event CheckFaxFromNumberCompletedEventHandler CheckFaxFromNumberCompleted;
-        public event GetFaxFromNumbersCompletedEventHandler GetFaxFromNumbersCompleted;
-        public event GetFaxFromNumberURLCompletedEventHandler GetFaxFromNumberURLCompleted;
-        public event GetErrStringCompletedEventHandler GetErrStringCompleted;
-        public event PingCompletedEventHandler PingCompleted;
         
         /// <summary>
         /// The action URI and request/response namespaces must match the service's published
@@ -406,6 +371,530 @@ namespace 현금영수증.BaroService_CASHBILL {
             if ((this.IssueCashBillCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.IssueCashBillCompleted(this, new IssueCashBillCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/CancelCashBill", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int CancelCashBill(string CERTKEY, string CorpNum, string UserID, string MgtKey, string Memo) {
+            object[] results = this.Invoke("CancelCashBill", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        Memo});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CancelCashBillAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string Memo) {
+            this.CancelCashBillAsync(CERTKEY, CorpNum, UserID, MgtKey, Memo, null);
+        }
+        
+        /// <remarks/>
+        public void CancelCashBillAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string Memo, object userState) {
+            if ((this.CancelCashBillOperationCompleted == null)) {
+                this.CancelCashBillOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCancelCashBillOperationCompleted);
+            }
+            this.InvokeAsync("CancelCashBill", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        Memo}, this.CancelCashBillOperationCompleted, userState);
+        }
+        
+        private void OnCancelCashBillOperationCompleted(object arg) {
+            if ((this.CancelCashBillCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CancelCashBillCompleted(this, new CancelCashBillCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/CancelCashBillPartial", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int CancelCashBillPartial(string CERTKEY, string CorpNum, string UserID, string MgtKey, string Amount, string Tax, string ServiceCharge, string CancelType, string CancelNTSConfirmNum, string CancelNTSConfirmDate) {
+            object[] results = this.Invoke("CancelCashBillPartial", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        Amount,
+                        Tax,
+                        ServiceCharge,
+                        CancelType,
+                        CancelNTSConfirmNum,
+                        CancelNTSConfirmDate});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CancelCashBillPartialAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string Amount, string Tax, string ServiceCharge, string CancelType, string CancelNTSConfirmNum, string CancelNTSConfirmDate) {
+            this.CancelCashBillPartialAsync(CERTKEY, CorpNum, UserID, MgtKey, Amount, Tax, ServiceCharge, CancelType, CancelNTSConfirmNum, CancelNTSConfirmDate, null);
+        }
+        
+        /// <remarks/>
+        public void CancelCashBillPartialAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string Amount, string Tax, string ServiceCharge, string CancelType, string CancelNTSConfirmNum, string CancelNTSConfirmDate, object userState) {
+            if ((this.CancelCashBillPartialOperationCompleted == null)) {
+                this.CancelCashBillPartialOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCancelCashBillPartialOperationCompleted);
+            }
+            this.InvokeAsync("CancelCashBillPartial", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        Amount,
+                        Tax,
+                        ServiceCharge,
+                        CancelType,
+                        CancelNTSConfirmNum,
+                        CancelNTSConfirmDate}, this.CancelCashBillPartialOperationCompleted, userState);
+        }
+        
+        private void OnCancelCashBillPartialOperationCompleted(object arg) {
+            if ((this.CancelCashBillPartialCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CancelCashBillPartialCompleted(this, new CancelCashBillPartialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/CancelCashBillBeforeNTSSend", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int CancelCashBillBeforeNTSSend(string CERTKEY, string CorpNum, string UserID, string MgtKey, string Memo) {
+            object[] results = this.Invoke("CancelCashBillBeforeNTSSend", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        Memo});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CancelCashBillBeforeNTSSendAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string Memo) {
+            this.CancelCashBillBeforeNTSSendAsync(CERTKEY, CorpNum, UserID, MgtKey, Memo, null);
+        }
+        
+        /// <remarks/>
+        public void CancelCashBillBeforeNTSSendAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string Memo, object userState) {
+            if ((this.CancelCashBillBeforeNTSSendOperationCompleted == null)) {
+                this.CancelCashBillBeforeNTSSendOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCancelCashBillBeforeNTSSendOperationCompleted);
+            }
+            this.InvokeAsync("CancelCashBillBeforeNTSSend", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        Memo}, this.CancelCashBillBeforeNTSSendOperationCompleted, userState);
+        }
+        
+        private void OnCancelCashBillBeforeNTSSendOperationCompleted(object arg) {
+            if ((this.CancelCashBillBeforeNTSSendCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CancelCashBillBeforeNTSSendCompleted(this, new CancelCashBillBeforeNTSSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCashBill", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public CashBill GetCashBill(string CERTKEY, string CorpNum, string UserID, string MgtKey) {
+            object[] results = this.Invoke("GetCashBill", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey});
+            return ((CashBill)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCashBillAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey) {
+            this.GetCashBillAsync(CERTKEY, CorpNum, UserID, MgtKey, null);
+        }
+        
+        /// <remarks/>
+        public void GetCashBillAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, object userState) {
+            if ((this.GetCashBillOperationCompleted == null)) {
+                this.GetCashBillOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCashBillOperationCompleted);
+            }
+            this.InvokeAsync("GetCashBill", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey}, this.GetCashBillOperationCompleted, userState);
+        }
+        
+        private void OnGetCashBillOperationCompleted(object arg) {
+            if ((this.GetCashBillCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCashBillCompleted(this, new GetCashBillCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCashBillEx", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public CashBillEx GetCashBillEx(string CERTKEY, string CorpNum, string UserID, string MgtKey) {
+            object[] results = this.Invoke("GetCashBillEx", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey});
+            return ((CashBillEx)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCashBillExAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey) {
+            this.GetCashBillExAsync(CERTKEY, CorpNum, UserID, MgtKey, null);
+        }
+        
+        /// <remarks/>
+        public void GetCashBillExAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, object userState) {
+            if ((this.GetCashBillExOperationCompleted == null)) {
+                this.GetCashBillExOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCashBillExOperationCompleted);
+            }
+            this.InvokeAsync("GetCashBillEx", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey}, this.GetCashBillExOperationCompleted, userState);
+        }
+        
+        private void OnGetCashBillExOperationCompleted(object arg) {
+            if ((this.GetCashBillExCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCashBillExCompleted(this, new GetCashBillExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCashBillState", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public CashBillState GetCashBillState(string CERTKEY, string CorpNum, string UserID, string MgtKey) {
+            object[] results = this.Invoke("GetCashBillState", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey});
+            return ((CashBillState)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCashBillStateAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey) {
+            this.GetCashBillStateAsync(CERTKEY, CorpNum, UserID, MgtKey, null);
+        }
+        
+        /// <remarks/>
+        public void GetCashBillStateAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, object userState) {
+            if ((this.GetCashBillStateOperationCompleted == null)) {
+                this.GetCashBillStateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCashBillStateOperationCompleted);
+            }
+            this.InvokeAsync("GetCashBillState", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey}, this.GetCashBillStateOperationCompleted, userState);
+        }
+        
+        private void OnGetCashBillStateOperationCompleted(object arg) {
+            if ((this.GetCashBillStateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCashBillStateCompleted(this, new GetCashBillStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCashBillStates", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public CashBillState[] GetCashBillStates(string CERTKEY, string CorpNum, string UserID, string[] MgtKeyList) {
+            object[] results = this.Invoke("GetCashBillStates", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKeyList});
+            return ((CashBillState[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCashBillStatesAsync(string CERTKEY, string CorpNum, string UserID, string[] MgtKeyList) {
+            this.GetCashBillStatesAsync(CERTKEY, CorpNum, UserID, MgtKeyList, null);
+        }
+        
+        /// <remarks/>
+        public void GetCashBillStatesAsync(string CERTKEY, string CorpNum, string UserID, string[] MgtKeyList, object userState) {
+            if ((this.GetCashBillStatesOperationCompleted == null)) {
+                this.GetCashBillStatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCashBillStatesOperationCompleted);
+            }
+            this.InvokeAsync("GetCashBillStates", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKeyList}, this.GetCashBillStatesOperationCompleted, userState);
+        }
+        
+        private void OnGetCashBillStatesOperationCompleted(object arg) {
+            if ((this.GetCashBillStatesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCashBillStatesCompleted(this, new GetCashBillStatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCashBillLog", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public CashBillLog[] GetCashBillLog(string CERTKEY, string CorpNum, string UserID, string MgtKey) {
+            object[] results = this.Invoke("GetCashBillLog", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey});
+            return ((CashBillLog[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCashBillLogAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey) {
+            this.GetCashBillLogAsync(CERTKEY, CorpNum, UserID, MgtKey, null);
+        }
+        
+        /// <remarks/>
+        public void GetCashBillLogAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, object userState) {
+            if ((this.GetCashBillLogOperationCompleted == null)) {
+                this.GetCashBillLogOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCashBillLogOperationCompleted);
+            }
+            this.InvokeAsync("GetCashBillLog", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey}, this.GetCashBillLogOperationCompleted, userState);
+        }
+        
+        private void OnGetCashBillLogOperationCompleted(object arg) {
+            if ((this.GetCashBillLogCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCashBillLogCompleted(this, new GetCashBillLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/SendEmail", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int SendEmail(string CERTKEY, string CorpNum, string UserID, string MgtKey, string ToEmailAddress) {
+            object[] results = this.Invoke("SendEmail", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        ToEmailAddress});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SendEmailAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string ToEmailAddress) {
+            this.SendEmailAsync(CERTKEY, CorpNum, UserID, MgtKey, ToEmailAddress, null);
+        }
+        
+        /// <remarks/>
+        public void SendEmailAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string ToEmailAddress, object userState) {
+            if ((this.SendEmailOperationCompleted == null)) {
+                this.SendEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSendEmailOperationCompleted);
+            }
+            this.InvokeAsync("SendEmail", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        ToEmailAddress}, this.SendEmailOperationCompleted, userState);
+        }
+        
+        private void OnSendEmailOperationCompleted(object arg) {
+            if ((this.SendEmailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SendEmailCompleted(this, new SendEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/SendSMS", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int SendSMS(string CERTKEY, string CorpNum, string UserID, string MgtKey, string FromNumber, string ToNumber, string Contents) {
+            object[] results = this.Invoke("SendSMS", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        FromNumber,
+                        ToNumber,
+                        Contents});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SendSMSAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string FromNumber, string ToNumber, string Contents) {
+            this.SendSMSAsync(CERTKEY, CorpNum, UserID, MgtKey, FromNumber, ToNumber, Contents, null);
+        }
+        
+        /// <remarks/>
+        public void SendSMSAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string FromNumber, string ToNumber, string Contents, object userState) {
+            if ((this.SendSMSOperationCompleted == null)) {
+                this.SendSMSOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSendSMSOperationCompleted);
+            }
+            this.InvokeAsync("SendSMS", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        FromNumber,
+                        ToNumber,
+                        Contents}, this.SendSMSOperationCompleted, userState);
+        }
+        
+        private void OnSendSMSOperationCompleted(object arg) {
+            if ((this.SendSMSCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SendSMSCompleted(this, new SendSMSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/SendFax", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int SendFax(string CERTKEY, string CorpNum, string UserID, string MgtKey, string FromFaxNumber, string ToFaxNumber) {
+            object[] results = this.Invoke("SendFax", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        FromFaxNumber,
+                        ToFaxNumber});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SendFaxAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string FromFaxNumber, string ToFaxNumber) {
+            this.SendFaxAsync(CERTKEY, CorpNum, UserID, MgtKey, FromFaxNumber, ToFaxNumber, null);
+        }
+        
+        /// <remarks/>
+        public void SendFaxAsync(string CERTKEY, string CorpNum, string UserID, string MgtKey, string FromFaxNumber, string ToFaxNumber, object userState) {
+            if ((this.SendFaxOperationCompleted == null)) {
+                this.SendFaxOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSendFaxOperationCompleted);
+            }
+            this.InvokeAsync("SendFax", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        MgtKey,
+                        FromFaxNumber,
+                        ToFaxNumber}, this.SendFaxOperationCompleted, userState);
+        }
+        
+        private void OnSendFaxOperationCompleted(object arg) {
+            if ((this.SendFaxCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SendFaxCompleted(this, new SendFaxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetBaroBillURL", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetBaroBillURL(string CERTKEY, string CorpNum, string ID, string PWD, string TOGO) {
+            object[] results = this.Invoke("GetBaroBillURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD,
+                        TOGO});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetBaroBillURLAsync(string CERTKEY, string CorpNum, string ID, string PWD, string TOGO) {
+            this.GetBaroBillURLAsync(CERTKEY, CorpNum, ID, PWD, TOGO, null);
+        }
+        
+        /// <remarks/>
+        public void GetBaroBillURLAsync(string CERTKEY, string CorpNum, string ID, string PWD, string TOGO, object userState) {
+            if ((this.GetBaroBillURLOperationCompleted == null)) {
+                this.GetBaroBillURLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBaroBillURLOperationCompleted);
+            }
+            this.InvokeAsync("GetBaroBillURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        ID,
+                        PWD,
+                        TOGO}, this.GetBaroBillURLOperationCompleted, userState);
+        }
+        
+        private void OnGetBaroBillURLOperationCompleted(object arg) {
+            if ((this.GetBaroBillURLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetBaroBillURLCompleted(this, new GetBaroBillURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCashBillPopUpURL", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetCashBillPopUpURL(string CERTKEY, string CorpNum, string UserID, string PWD, string MgtKey) {
+            object[] results = this.Invoke("GetCashBillPopUpURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        PWD,
+                        MgtKey});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCashBillPopUpURLAsync(string CERTKEY, string CorpNum, string UserID, string PWD, string MgtKey) {
+            this.GetCashBillPopUpURLAsync(CERTKEY, CorpNum, UserID, PWD, MgtKey, null);
+        }
+        
+        /// <remarks/>
+        public void GetCashBillPopUpURLAsync(string CERTKEY, string CorpNum, string UserID, string PWD, string MgtKey, object userState) {
+            if ((this.GetCashBillPopUpURLOperationCompleted == null)) {
+                this.GetCashBillPopUpURLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCashBillPopUpURLOperationCompleted);
+            }
+            this.InvokeAsync("GetCashBillPopUpURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        PWD,
+                        MgtKey}, this.GetCashBillPopUpURLOperationCompleted, userState);
+        }
+        
+        private void OnGetCashBillPopUpURLOperationCompleted(object arg) {
+            if ((this.GetCashBillPopUpURLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCashBillPopUpURLCompleted(this, new GetCashBillPopUpURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCashBillPrintURL", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetCashBillPrintURL(string CERTKEY, string CorpNum, string UserID, string PWD, string MgtKey) {
+            object[] results = this.Invoke("GetCashBillPrintURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        PWD,
+                        MgtKey});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCashBillPrintURLAsync(string CERTKEY, string CorpNum, string UserID, string PWD, string MgtKey) {
+            this.GetCashBillPrintURLAsync(CERTKEY, CorpNum, UserID, PWD, MgtKey, null);
+        }
+        
+        /// <remarks/>
+        public void GetCashBillPrintURLAsync(string CERTKEY, string CorpNum, string UserID, string PWD, string MgtKey, object userState) {
+            if ((this.GetCashBillPrintURLOperationCompleted == null)) {
+                this.GetCashBillPrintURLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCashBillPrintURLOperationCompleted);
+            }
+            this.InvokeAsync("GetCashBillPrintURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        PWD,
+                        MgtKey}, this.GetCashBillPrintURLOperationCompleted, userState);
+        }
+        
+        private void OnGetCashBillPrintURLOperationCompleted(object arg) {
+            if ((this.GetCashBillPrintURLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCashBillPrintURLCompleted(this, new GetCashBillPrintURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

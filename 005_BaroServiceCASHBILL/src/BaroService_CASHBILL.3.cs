@@ -7,6 +7,18 @@ namespace 현금영수증.BaroService_CASHBILL {
     
     public partial class BaroService_CASHBILL : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ws.baroservice.com/GetCashBillsPrintURL", RequestNamespace="http://ws.baroservice.com/", ResponseNamespace="http://ws.baroservice.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetCashBillsPrintURL(string CERTKEY, string CorpNum, string UserID, string PWD, string[] MgtKeyList) {
+            object[] results = this.Invoke("GetCashBillsPrintURL", new object[] {
+                        CERTKEY,
+                        CorpNum,
+                        UserID,
+                        PWD,
+                        MgtKeyList});
+            return ((string)(results[0]));
+        }
+        
         /// <summary>
         /// Passes a null userState, so completed events from overlapping calls of this overload
         /// cannot be told apart by state.

@@ -1,15 +1,11 @@
 namespace 현금영수증.BaroService_CASHBILL {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BaroService_CASHBILLSoap", Namespace="http://ws.baroservice.com/")]
     public partial class BaroService_CASHBILL : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
         private void OnRegistCashBillScrapOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.RegistCashBillScrapCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new RegistCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegistCashBillScrapCompleted(this, new RegistCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -45,9 +41,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnUpdateCashBillScrapOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.UpdateCashBillScrapCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new UpdateCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCashBillScrapCompleted(this, new UpdateCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -77,9 +73,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnStopCashBillScrapOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.StopCashBillScrapCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new StopCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StopCashBillScrapCompleted(this, new StopCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +105,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnCancelStopCashBillScrapOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.CancelStopCashBillScrapCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new CancelStopCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelStopCashBillScrapCompleted(this, new CancelStopCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,9 +137,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnReRegistCashBillScrapOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.ReRegistCashBillScrapCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new ReRegistCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReRegistCashBillScrapCompleted(this, new ReRegistCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +173,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnGetCashBillScrapRequestURLOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.GetCashBillScrapRequestURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new GetCashBillScrapRequestURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCashBillScrapRequestURLCompleted(this, new GetCashBillScrapRequestURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +205,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnRefreshCashBillScrapOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.RefreshCashBillScrapCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new RefreshCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshCashBillScrapCompleted(this, new RefreshCashBillScrapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +245,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnMakeDocLinkageOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.MakeDocLinkageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new MakeDocLinkageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MakeDocLinkageCompleted(this, new MakeDocLinkageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +285,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnRemoveDocLinkageOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.RemoveDocLinkageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new RemoveDocLinkageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveDocLinkageCompleted(this, new RemoveDocLinkageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +321,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnGetLinkedDocsOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.GetLinkedDocsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new GetLinkedDocsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLinkedDocsCompleted(this, new GetLinkedDocsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +357,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnGetJicInRegistURLOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.GetJicInRegistURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new GetJicInRegistURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetJicInRegistURLCompleted(this, new GetJicInRegistURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +393,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnGetBusinessLicenseRegistURLOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.GetBusinessLicenseRegistURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new GetBusinessLicenseRegistURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBusinessLicenseRegistURLCompleted(this, new GetBusinessLicenseRegistURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +429,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnGetBankBookRegistURLOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.GetBankBookRegistURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new GetBankBookRegistURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBankBookRegistURLCompleted(this, new GetBankBookRegistURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +463,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnCheckCorpIsMemberOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.CheckCorpIsMemberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new CheckCorpIsMemberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckCorpIsMemberCompleted(this, new CheckCorpIsMemberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +525,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         
         /// <remarks/>
         private void OnRegistCorpOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.RegistCorpCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new RegistCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegistCorpCompleted(this, new RegistCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -24,9 +24,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         }
         
         private void OnGetLoginURLOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.GetLoginURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new GetLoginURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLoginURLCompleted(this, new GetLoginURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -54,9 +54,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         }
         
         private void OnRegistSMSFromNumberOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.RegistSMSFromNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new RegistSMSFromNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegistSMSFromNumberCompleted(this, new RegistSMSFromNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,9 +84,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         }
         
         private void OnCheckSMSFromNumberOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.CheckSMSFromNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new CheckSMSFromNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckSMSFromNumberCompleted(this, new CheckSMSFromNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,9 +112,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         }
         
         private void OnGetSMSFromNumbersOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.GetSMSFromNumbersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new GetSMSFromNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSMSFromNumbersCompleted(this, new GetSMSFromNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         }
         
         private void OnGetSMSFromNumberURLOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.GetSMSFromNumberURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new GetSMSFromNumberURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSMSFromNumberURLCompleted(this, new GetSMSFromNumberURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         }
         
         private void OnCheckFaxFromNumberOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.CheckFaxFromNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new CheckFaxFromNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckFaxFromNumberCompleted(this, new CheckFaxFromNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -202,9 +202,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         }
         
         private void OnGetFaxFromNumbersOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.GetFaxFromNumbersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new GetFaxFromNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFaxFromNumbersCompleted(this, new GetFaxFromNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         }
         
         private void OnGetFaxFromNumberURLOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.GetFaxFromNumberURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new GetFaxFromNumberURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFaxFromNumberURLCompleted(this, new GetFaxFromNumberURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         }
         
         private void OnGetErrStringOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.GetErrStringCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new GetErrStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetErrStringCompleted(this, new GetErrStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace 현금영수증.BaroService_CASHBILL {
         }
         
         private void OnPingOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.PingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,6 +315,278 @@ namespace 현금영수증.BaroService_CASHBILL {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.baroservice.com/")]
     public class CashBill {
+        
+        private string invoiceKeyField;
+        
+        private string mgtKeyField;
+        
+        private string nTSConfirmNumField;
+        
+        private string franchiseCorpNumField;
+        
+        private string franchiseMemberIDField;
+        
+        private string franchiseCorpNameField;
+        
+        private string franchiseCEONameField;
+        
+        private string franchiseAddrField;
+        
+        private string franchiseTelField;
+        
+        private string identityNumField;
+        
+        private string itemNameField;
+        
+        private string hpField;
+        
+        private string faxField;
+        
+        private string emailField;
+        
+        private string tradeDateField;
+        
+        private string tradeTypeField;
+        
+        private string tradeUsageField;
+        
+        private string tradeMethodField;
+        
+        private string amountField;
+        
+        private string taxField;
+        
+        private string serviceChargeField;
+        
+        private string cancelTypeField;
+        
+        private string cancelNTSConfirmNumField;
+        
+        private string cancelNTSConfirmDateField;
+        
+        public string InvoiceKey {
+            get {
+                return this.invoiceKeyField;
+            }
+            set {
+                this.invoiceKeyField = value;
+            }
+        }
+        
+        public string MgtKey {
+            get {
+                return this.mgtKeyField;
+            }
+            set {
+                this.mgtKeyField = value;
+            }
+        }
+        
+        public string NTSConfirmNum {
+            get {
+                return this.nTSConfirmNumField;
+            }
+            set {
+                this.nTSConfirmNumField = value;
+            }
+        }
+        
+        public string FranchiseCorpNum {
+            get {
+                return this.franchiseCorpNumField;
+            }
+            set {
+                this.franchiseCorpNumField = value;
+            }
+        }
+
+        public string FranchiseMemberID {
+            get {
+                return this.franchiseMemberIDField;
+            }
+            set {
+                this.franchiseMemberIDField = value;
+            }
+        }
+
+        public string FranchiseCorpName {
+            get {
+                return this.franchiseCorpNameField;
+            }
+            set {
+                this.franchiseCorpNameField = value;
+            }
+        }
+        
+        public string FranchiseCEOName {
+            get {
+                return this.franchiseCEONameField;
+            }
+            set {
+                this.franchiseCEONameField = value;
+            }
+        }
+        
+        public string FranchiseAddr {
+            get {
+                return this.franchiseAddrField;
+            }
+            set {
+                this.franchiseAddrField = value;
+            }
+        }
+        
+        public string FranchiseTel {
+            get {
+                return this.franchiseTelField;
+            }
+            set {
+                this.franchiseTelField = value;
+            }
+        }
+        
+        public string IdentityNum {
+            get {
+                return this.identityNumField;
+            }
+            set {
+                this.identityNumField = value;
+            }
+        }
+        
+        public string ItemName {
+            get {
+                return this.itemNameField;
+            }
+            set {
+                this.itemNameField = value;
+            }
+        }
+        
+        public string HP {
+            get {
+                return this.hpField;
+            }
+            set {
+                this.hpField = value;
+            }
+        }
+        
+        public string Fax {
+            get {
+                return this.faxField;
+            }
+            set {
+                this.faxField = value;
+            }
+        }
+        
+        public string Email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        public string TradeDate {
+            get {
+                return this.tradeDateField;
+            }
+            set {
+                this.tradeDateField = value;
+            }
+        }
+        
+        public string TradeType {
+            get {
+                return this.tradeTypeField;
+            }
+            set {
+                this.tradeTypeField = value;
+            }
+        }
+        
+        public string TradeUsage {
+            get {
+                return this.tradeUsageField;
+            }
+            set {
+                this.tradeUsageField = value;
+            }
+        }
+        
+        public string TradeMethod {
+            get {
+                return this.tradeMethodField;
+            }
+            set {
+                this.tradeMethodField = value;
+            }
+        }
+        
+        public string Amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+        
+        public string Tax {
+            get {
+                return this.taxField;
+            }
+            set {
+                this.taxField = value;
+            }
+        }
+        
+        public string ServiceCharge {
+            get {
+                return this.serviceChargeField;
+            }
+            set {
+                this.serviceChargeField = value;
+            }
+        }
+        
+        public string CancelType {
+            get {
+                return this.cancelTypeField;
+            }
+            set {
+                this.cancelTypeField = value;
+            }
+        }
+        
+        public string CancelNTSConfirmNum {
+            get {
+                return this.cancelNTSConfirmNumField;
+            }
+            set {
+                this.cancelNTSConfirmNumField = value;
+            }
+        }
+        
+        public string CancelNTSConfirmDate {
+            get {
+                return this.cancelNTSConfirmDateField;
+            }
+            set {
+                this.cancelNTSConfirmDateField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9149")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.baroservice.com/")]
+    public class CashBillEx {
         
         private string invoiceKeyField;
         
