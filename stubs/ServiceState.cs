@@ -274,7 +274,7 @@ namespace BaroService.StandIn {
                     return record.Values[candidate];
                 }
             }
-            return null;
+            return record.Values.Where(v => Strip(v.Key) == Strip(name)).Select(v => v.Value).FirstOrDefault();
         }
 
         int Overlap(Type element, Record record, List<KeyValuePair<string, string>> keys) {
@@ -332,17 +332,29 @@ namespace BaroService.StandIn {
             return Regex.Replace(op, "^[A-Z][a-z]+", "");
         }
 
+        // A name without its side (FromMgtKey → MgtKey); a party's MgtNum is the MgtKey that calls name.
         static string Strip(string name) {
             string side = Sides.FirstOrDefault(s => name.StartsWith(s) && name.Length > s.Length && char.IsUpper(name[s.Length]));
-            return side == null ? name : name.Substring(side.Length);
+            name = side == null ? name : name.Substring(side.Length);
+            return name == "MgtNum" ? "MgtKey" : name;
         }
 
+        // A record's values by name; those of the parties it holds (a TaxInvoice's InvoicerParty first) where
+        // the record itself has no value of that name.
         static Dictionary<string, object> Members(object item) {
             Dictionary<string, object> members = new Dictionary<string, object>();
             foreach (PropertyInfo p in item.GetType().GetProperties()) {
                 object value = p.GetValue(item, null);
                 if (value != null && IsScalar(p.PropertyType)) {
                     members[p.Name] = value;
+                }
+            }
+            foreach (PropertyInfo p in item.GetType().GetProperties().Where(p => !IsScalar(p.PropertyType) && !p.PropertyType.IsArray)) {
+                object part = p.GetValue(item, null);
+                foreach (KeyValuePair<string, object> v in part == null ? new Dictionary<string, object>() : Members(part)) {
+                    if (!members.ContainsKey(v.Key)) {
+                        members[v.Key] = v.Value;
+                    }
                 }
             }
             return members;

@@ -1,0 +1,113 @@
+namespace BaroService.Tests {
+    using System;
+    using System.Linq;
+    using System.Threading;
+    using System.Web.Services.Protocols;
+    using valvotec.BaroService_TI;
+    using Xunit;
+
+    [Collection("stand-in")]
+    public class TiTests {
+        const string Cert = StandInFixture.CertKey;
+        readonly StandInFixture stand;
+        readonly BaroService_TI proxy;
+        readonly string corp;
+
+        public TiTests(StandInFixture stand) {
+            this.stand = stand;
+            proxy = stand.Proxy<BaroService_TI>();
+            corp = stand.NewCorpNum();
+        }
+
+        [Fact]
+        public void Membership() {
+            Assert.Equal(0, proxy.CheckCorpIsMember(Cert, corp, corp));
+            Assert.Equal(1, proxy.RegistCorp(Cert, corp, "Corp", "Ceo", "Biz", "Class", "04524", "Addr 1", "Addr 2", "Kim", "", "kim", "pw", "1", "02-100", "010-100", "kim@corp.test"));
+            Assert.Equal(1, proxy.AddUserToCorp(Cert, corp, "Lee", "", "lee", "pw", "2", "02-200", "010-200", "lee@corp.test"));
+            Assert.Equal(1, proxy.UpdateUserInfo(Cert, corp, "lee", "Lee", "", "02-201", "010-201", "lee@new.test", "2"));
+            Assert.Equal(1, proxy.UpdateCorpInfo(Cert, corp, "New Corp", "Ceo", "Biz", "Class", "04524", "Addr 1", "Addr 2"));
+            Assert.Equal(1, proxy.UpdateUserPWD(Cert, corp, "kim", "new-pw"));
+            Assert.Equal(1, proxy.ChangeCorpManager(Cert, corp, "lee"));
+            Assert.Equal(1, proxy.CheckCorpIsMember(Cert, corp, corp));
+            Contact[] contacts = proxy.GetCorpMemberContacts(Cert, corp, corp);
+            Assert.Equal(new[] { "kim", "lee" }, contacts.Select(c => c.ID));
+            Assert.Equal(new[] { "kim@corp.test", "lee@new.test" }, contacts.Select(c => c.Email));
+        }
+
+        [Fact]
+        public void AccountStatus() {
+            Assert.Equal(0, proxy.CheckCERTIsValid(Cert, corp));
+            proxy.RegistCorp(Cert, corp, "Corp", "Ceo", "Biz", "Class", "04524", "Addr 1", "Addr 2", "Kim", "", "kim", "pw", "1", "02-100", "010-100", "kim@corp.test");
+            Assert.Equal(1, proxy.CheckCERTIsValid(Cert, corp));
+            Assert.Equal(0L, proxy.GetBalanceCostAmount(Cert, corp));
+            Assert.Equal(0L, proxy.GetBalanceCostAmountOfInterOP(Cert));
+            Assert.Equal(0, proxy.CheckChargeable(Cert, corp, 1, 1));
+            Assert.Equal(0, proxy.GetChargeUnitCost(Cert, corp, 1));
+            Assert.Null(proxy.GetCertificateRegistDate(Cert, corp));
+            Assert.Null(proxy.GetCertificateExpireDate(Cert, corp));
+            Assert.Contains("holds the key", proxy.GetErrString(Cert, -31001));
+            proxy.Ping();
+        }
+
+        [Fact]
+        public void SenderNumbers() {
+            Assert.Equal(0, proxy.CheckSMSFromNumber(Cert, corp, "0212345678"));
+            Assert.Equal(1, proxy.RegistSMSFromNumber(Cert, corp, "0212345678"));
+            Assert.Equal(1, proxy.CheckSMSFromNumber(Cert, corp, "0212345678"));
+            Assert.Equal(1, proxy.CheckFaxFromNumber(Cert, corp, "0212345678"));
+            Assert.Equal(0, proxy.CheckFaxFromNumber(Cert, corp, "0299999999"));
+            Assert.Equal(new[] { "0212345678" }, proxy.GetSMSFromNumbers(Cert, corp).Select(n => n.Number));
+            Assert.Equal(new[] { "0212345678" }, proxy.GetFaxFromNumbers(Cert, corp).Select(n => n.Number));
+        }
+
+        [Fact]
+        public void SiteUrls() {
+            Assert.StartsWith("http://localhost/GetJicInRegistURL?CorpNum=" + corp + "&", proxy.GetJicInRegistURL(Cert, corp, "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetBusinessLicenseRegistURL?CorpNum=" + corp + "&", proxy.GetBusinessLicenseRegistURL(Cert, corp, "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetBankBookRegistURL?CorpNum=" + corp + "&", proxy.GetBankBookRegistURL(Cert, corp, "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetCashChargeURL?CorpNum=" + corp + "&", proxy.GetCashChargeURL(Cert, corp, "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetCertificateRegistURL?CorpNum=" + corp + "&", proxy.GetCertificateRegistURL(Cert, corp, "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetLoginURL?CorpNum=" + corp + "&", proxy.GetLoginURL(Cert, corp, "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetSMSFromNumberURL?CorpNum=" + corp + "&", proxy.GetSMSFromNumberURL(Cert, corp, "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetFaxFromNumberURL?CorpNum=" + corp + "&", proxy.GetFaxFromNumberURL(Cert, corp, "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetBaroBillURL?CorpNum=" + corp + "&", proxy.GetBaroBillURL(Cert, corp, "kim", "pw", "TOGO-1"));
+            Assert.StartsWith("http://localhost/GetTaxInvoicePopUpURL?CorpNum=" + corp + "&", proxy.GetTaxInvoicePopUpURL(Cert, corp, "MgtKey-1", "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetTaxInvoicePrintURL?CorpNum=" + corp + "&", proxy.GetTaxInvoicePrintURL(Cert, corp, "MgtKey-1", "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetTaxInvoicesPrintURL?CorpNum=" + corp + "&", proxy.GetTaxInvoicesPrintURL(Cert, corp, new[] { "K-1", "K-2" }, "kim", "pw"));
+            Assert.StartsWith("http://localhost/GetTaxinvoiceMailURL?CorpNum=" + corp + "&", proxy.GetTaxinvoiceMailURL(Cert, corp, "MgtKey-1"));
+            Assert.StartsWith("http://localhost/GetTaxInvoiceScrapRequestURL?CorpNum=" + corp + "&", proxy.GetTaxInvoiceScrapRequestURL(Cert, corp, "kim", "pw"));
+            Assert.Equal("http://localhost/GetLoginURL?CorpNum=" + corp + "&ID=kim", proxy.GetLoginURL(Cert, corp, "kim", "pw"));
+        }
+
+        [Fact]
+        public void AsyncCallRaisesItsCompletedEvent() {
+            proxy.RegistSMSFromNumber(Cert, corp, "0212345678");
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            CheckSMSFromNumberCompletedEventArgs args = null;
+            proxy.CheckSMSFromNumberCompleted += (sender, e) => { args = e; done.Set(); };
+            proxy.CheckSMSFromNumberAsync(Cert, corp, "0212345678", "mine");
+            Assert.True(done.Wait(30000));
+            Assert.Null(args.Error);
+            Assert.Equal("mine", args.UserState);
+            Assert.Equal(1, args.Result);
+        }
+
+        [Fact]
+        public void AsyncCallHandsOnTheError() {
+            proxy.Url = proxy.Url.Replace("TI.asmx", "NONE.asmx");
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            GetErrStringCompletedEventArgs args = null;
+            proxy.GetErrStringCompleted += (sender, e) => { args = e; done.Set(); };
+            proxy.GetErrStringAsync(Cert, -31001);
+            Assert.True(done.Wait(30000));
+            Assert.IsAssignableFrom<SoapException>(args.Error);
+            Assert.Throws<System.Reflection.TargetInvocationException>(() => args.Result);
+        }
+
+        [Fact]
+        public void ProxyTakesItsUrlFromSettings() {
+            // the test host has no application configuration, so Settings give their default
+            Assert.Equal("https://testws.baroservice.com/TI.asmx", new BaroService_TI().Url);
+        }
+    }
+}
