@@ -27,6 +27,7 @@ namespace BaroService.StandIn {
 
         sealed class Call {
             public string Op;
+            public string CorpNum;
             public DateTime Time;
             public Dictionary<string, object> Values;
         }
@@ -57,8 +58,9 @@ namespace BaroService.StandIn {
             }
             string corp = values.ContainsKey("CorpNum") ? (string)values["CorpNum"] : "";
             List<KeyValuePair<string, string>> keys = KeysOf(values, items.Count == 1 ? Members(items[0]) : null);
+            Call call = new Call { Op = op, CorpNum = corp, Time = DateTime.Now, Values = Merge(values, items.Count == 1 ? Members(items[0]) : null) };
             if (!op.StartsWith("Get") && !op.StartsWith("Check")) {
-                calls.Add(new Call { Op = op, Time = DateTime.Now, Values = Merge(values, items.Count == 1 ? Members(items[0]) : null) });
+                calls.Add(call);
             }
             if (op.StartsWith("Check")) {
                 return Check(values, items, keys, corp) ? 1 : 0;
@@ -80,6 +82,7 @@ namespace BaroService.StandIn {
             bool requires = !op.StartsWith("Regist") && !op.StartsWith("Add") && type != typeof(string) || op.StartsWith("ReSend");
             if (requires && keys.Any(k => !Held(k, corp))) {
                 if (type == typeof(int)) {
+                    calls.Remove(call);
                     return UnknownKey;
                 }
                 if (!type.IsArray && !type.Name.StartsWith("Paged")) {
@@ -197,7 +200,7 @@ namespace BaroService.StandIn {
             Type element = list != null ? list.PropertyType.GetElementType() : type.IsArray ? type.GetElementType() : type;
             List<object> found = new List<object>();
             if (Regex.IsMatch(op, "Log(Ex\\d?)?(IK|NK)?$")) {
-                foreach (Call call in calls.Where(c => keys.Count > 0 && keys.All(k => c.Values.Any(v => Strip(v.Key) == k.Key && Text(v.Value) == k.Value)))) {
+                foreach (Call call in calls.Where(c => c.CorpNum == corp && keys.Count > 0 && keys.All(k => c.Values.Any(v => Strip(v.Key) == k.Key && Text(v.Value) == k.Value)))) {
                     Dictionary<string, object> entry = Merge(call.Values, null);
                     entry["LogType"] = call.Op;
                     entry["LogDateTime"] = call.Time.ToString("yyyyMMddHHmmss");
@@ -287,7 +290,7 @@ namespace BaroService.StandIn {
                 return 0;
             }
             List<KeyValuePair<string, string>> own = KeysOf(record.Values, null).Where(k => k.Key != "CorpNum").ToList();
-            int later = calls.Count(c => own.Count > 0 && own.Any(k => c.Values.Any(v => Strip(v.Key) == k.Key && Text(v.Value) == k.Value)));
+            int later = calls.Count(c => c.CorpNum == (string)record.Values["CorpNum"] && own.Count > 0 && own.Any(k => c.Values.Any(v => Strip(v.Key) == k.Key && Text(v.Value) == k.Value)));
             return Math.Max(1, later);
         }
 

@@ -3,6 +3,7 @@ namespace BaroService.Tests {
     using System.Linq;
     using System.Threading;
     using System.Web.Services.Protocols;
+    using BaroService.StandIn;
     using 전자문서.BaroService_EDOC;
     using Xunit;
 
@@ -107,6 +108,94 @@ namespace BaroService.Tests {
         public void ProxyTakesItsUrlFromSettings() {
             // the test host has no application configuration, so Settings give their default
             Assert.Equal("https://testws.baroservice.com/EDOC.asmx", new BaroService_EDOC().Url);
+        }
+
+        EDoc Doc(string key) {
+            Assert.Equal(1, proxy.RegistEDoc(Cert, corp, "kim", new EDoc { MgtKey = key }));
+            return proxy.GetEDoc(Cert, corp, "kim", key);
+        }
+
+        [Fact]
+        public void Documents() {
+            Assert.Equal(0, proxy.CheckMgtKeyIsExists(Cert, corp, "kim", "D-1"));
+            Assert.Equal(0, proxy.CheckIsValidEDoc(Cert, corp, new EDoc { MgtKey = "D-1" }));
+            Doc("D-1");
+            Doc("D-2");
+            Assert.Equal(1, proxy.CheckMgtKeyIsExists(Cert, corp, "kim", "D-1"));
+            Assert.Equal(1, proxy.CheckIsValidEDoc(Cert, corp, new EDoc { MgtKey = "D-1" }));
+            Assert.Equal(1, proxy.UpdateEDoc(Cert, corp, "kim", new EDoc { MgtKey = "D-1" }));
+            Assert.Equal(1, proxy.IssueEDoc(Cert, corp, "kim", "D-1", false, "memo", "title"));
+            Assert.Equal(1, proxy.CancelEDoc(Cert, corp, "kim", "D-1", "cancelled"));
+            Assert.Equal(0, proxy.GetEDocState(Cert, corp, "kim", "D-1").BarobillState);
+            Assert.Equal(1, proxy.DeleteEDoc(Cert, corp, "kim", "D-2"));
+            Assert.Equal(0, proxy.CheckMgtKeyIsExists(Cert, corp, "kim", "D-2"));
+            Assert.Equal(ServiceState.UnknownKey, proxy.DeleteEDoc(Cert, corp, "kim", "D-2"));
+        }
+
+        [Fact]
+        public void Reading() {
+            Assert.Equal("D-1", Doc("D-1").MgtKey);
+            Doc("D-2");
+            proxy.IssueEDoc(Cert, corp, "kim", "D-1", false, "issued", "title");
+            EDocState state = proxy.GetEDocState(Cert, corp, "kim", "D-1");
+            Assert.Equal("D-1", state.MgtKey);
+            Assert.Equal(2, state.BarobillState);
+            Assert.Equal(new[] { 2, 1 }, proxy.GetEDocStates(Cert, corp, "kim", new[] { "D-1", "D-2" }).Select(s => s.BarobillState));
+            InvoiceLog[] log = proxy.GetEDocLog(Cert, corp, "kim", "D-1");
+            Assert.Equal(new[] { "RegistEDoc", "IssueEDoc" }, log.Select(l => l.LogType));
+            Assert.Equal(new[] { 1, 2 }, log.Select(l => l.Seq));
+            Assert.Equal("issued", log[1].Memo);
+        }
+
+        [Fact]
+        public void UnknownKeysAnswerTheErrorCodeOrNothing() {
+            Assert.Equal(ServiceState.UnknownKey, proxy.IssueEDoc(Cert, corp, "kim", "NONE", false, "", ""));
+            Assert.Equal(ServiceState.UnknownKey, proxy.SendEmail(Cert, corp, "kim", "NONE", "a@b.test"));
+            Assert.Null(proxy.GetEDoc(Cert, corp, "kim", "NONE"));
+            Assert.Empty(proxy.GetEDocLog(Cert, corp, "kim", "NONE"));
+            Doc("D-1");
+            Assert.Null(stand.Proxy<BaroService_EDOC>().GetEDoc(Cert, stand.NewCorpNum(), "kim", "D-1"));
+        }
+
+        [Fact]
+        public void Attachments() {
+            Doc("D-1");
+            Assert.Equal(1, proxy.AttachFileByFTP(Cert, corp, "kim", "D-1", "a.pdf", "A"));
+            Assert.Equal(1, proxy.AttachFileByFTP(Cert, corp, "kim", "D-1", "b.pdf", "B"));
+            Assert.Equal(1, proxy.AttachFileByFTP(Cert, corp, "kim", "D-1", "c.pdf", "C"));
+            Assert.Equal(1, proxy.DeleteAttachFileWithFileIndex(Cert, corp, "kim", "D-1", 2));
+            AttachedFile[] files = proxy.GetAttachedFileList(Cert, corp, "kim", "D-1");
+            Assert.Equal(new[] { "a.pdf", "c.pdf" }, files.Select(f => f.FileName));
+            Assert.Equal(new[] { 1, 2 }, files.Select(f => f.FileIndex));
+            Assert.Equal(1, proxy.DeleteAttachFile(Cert, corp, "kim", "D-1"));
+            Assert.Empty(proxy.GetAttachedFileList(Cert, corp, "kim", "D-1"));
+            Assert.NotNull(proxy.GetEDoc(Cert, corp, "kim", "D-1"));
+        }
+
+        [Fact]
+        public void Notices() {
+            Doc("D-1");
+            Assert.Equal(1, proxy.SendEmail(Cert, corp, "kim", "D-1", "a@b.test"));
+            Assert.Equal(1, proxy.SendEmail2(Cert, corp, "kim", "D-1", "a@b.test", "title"));
+            Assert.Equal(1, proxy.SendSMS(Cert, corp, "kim", "D-1", "0212345678", "01011112222", "sent"));
+            Assert.Equal(1, proxy.SendFax(Cert, corp, "kim", "D-1", "0212345678", "0298765432"));
+            Assert.Equal(new[] { "RegistEDoc", "SendEmail", "SendEmail2", "SendSMS", "SendFax" }, proxy.GetEDocLog(Cert, corp, "kim", "D-1").Select(l => l.LogType));
+        }
+
+        [Fact]
+        public void Linkage() {
+            Doc("D-1");
+            Doc("D-2");
+            Doc("D-3");
+            Assert.Equal(1, proxy.MakeDocLinkage(Cert, corp, 1, "D-1", 2, "D-2"));
+            Assert.Equal(1, proxy.MakeDocLinkage(Cert, corp, 1, "D-1", 3, "D-3"));
+            Assert.Equal(ServiceState.UnknownKey, proxy.MakeDocLinkage(Cert, corp, 1, "D-1", 3, "NONE"));
+            LinkedDoc[] linked = proxy.GetLinkedDocs(Cert, corp, 1, "D-1");
+            Assert.Equal(new[] { "D-2", "D-3" }, linked.Select(d => d.MgtKey));
+            Assert.Equal(new[] { 2, 3 }, linked.Select(d => d.DocType));
+            Assert.Equal(new[] { "D-1" }, proxy.GetLinkedDocs(Cert, corp, 2, "D-2").Select(d => d.MgtKey));
+            Assert.Equal(1, proxy.RemoveDocLinkage(Cert, corp, 1, "D-1", 2, "D-2"));
+            Assert.Equal(new[] { "D-3" }, proxy.GetLinkedDocs(Cert, corp, 1, "D-1").Select(d => d.MgtKey));
         }
     }
 }
