@@ -65,9 +65,10 @@ namespace BaroService.StandIn {
             if (op.StartsWith("Check")) {
                 return Check(values, items, keys, corp) ? 1 : 0;
             }
-            if (type == typeof(string) && op.EndsWith("URL")) {
-                return "http://localhost/" + op + "?" + string.Join("&", values.Where(v => !Secret(v.Key))
+            if ((type == typeof(string) || type == typeof(string[])) && op.EndsWith("URL")) {
+                string url = "http://localhost/" + op + "?" + string.Join("&", values.Where(v => !Secret(v.Key))
                     .Select(v => v.Key + "=" + Uri.EscapeDataString(Text(v.Value))));
+                return type == typeof(string) ? url : (object)new[] { url };
             }
             if (op == "GetErrString") {
                 int code = (int)values["ErrCode"];
@@ -123,7 +124,7 @@ namespace BaroService.StandIn {
 
         object Keep(string op, Type type, Dictionary<string, object> values, List<object> items, List<KeyValuePair<string, string>> keys, string corp) {
             List<KeyValuePair<string, string>> named = keys.Where(k => k.Key != "RefKey").ToList();
-            Record original = records.LastOrDefault(r => named.Count > 0 && Holds(r, named, corp) != null);
+            Record original = records.LastOrDefault(r => op.StartsWith("ReSend") && named.Count > 0 && Holds(r, named, corp) != null);
             string receipt = string.Format("{0:yyyyMMdd}{1:D8}", DateTime.Now, ++sequence);
             List<string> made = new List<string>();
             foreach (object item in items.Count > 0 ? items : new List<object> { null }) {
@@ -215,7 +216,9 @@ namespace BaroService.StandIn {
                 }
                 Func<Record, bool> related = r => r.Item != null && (r.Item.GetType() == element || element.Name.Contains(r.Item.GetType().Name)) || r.Op.Contains(element.Name);
                 if (held.Any(h => related(h.Key))) {
-                    held = held.Where(h => related(h.Key)).ToList();
+                    // with them, the others that fill at least half as much of the type
+                    int least = Math.Max(1, held.Where(h => related(h.Key)).Min(h => Overlap(element, h.Key, keys)));
+                    held = held.Where(h => related(h.Key) || Overlap(element, h.Key, keys) * 2 >= least).ToList();
                 }
                 else {
                     int most = held.Select(h => Overlap(element, h.Key, keys)).DefaultIfEmpty(0).Max();
@@ -289,7 +292,7 @@ namespace BaroService.StandIn {
             if (record.Mark != null) {
                 return 0;
             }
-            List<KeyValuePair<string, string>> own = KeysOf(record.Values, null).Where(k => k.Key != "CorpNum").ToList();
+            List<KeyValuePair<string, string>> own = KeysOf(record.Values, null).Where(k => k.Key != "CorpNum" && k.Key != "RefKey").ToList();
             int later = calls.Count(c => c.CorpNum == (string)record.Values["CorpNum"] && own.Count > 0 && own.Any(k => c.Values.Any(v => Strip(v.Key) == k.Key && Text(v.Value) == k.Value)));
             return Math.Max(1, later);
         }

@@ -3,6 +3,7 @@ namespace BaroService.Tests {
     using System.Linq;
     using System.Threading;
     using System.Web.Services.Protocols;
+    using BaroService.StandIn;
     using 팩스전송.BaroService_FAX;
     using Xunit;
 
@@ -101,6 +102,45 @@ namespace BaroService.Tests {
         public void ProxyTakesItsUrlFromSettings() {
             // the test host has no application configuration, so Settings give their default
             Assert.Equal("https://testws.baroservice.com/FAX.asmx", new BaroService_FAX().Url);
+        }
+
+        [Fact]
+        public void Sending() {
+            string one = proxy.SendFaxFromFTP(Cert, corp, "kim", "a.pdf", "0212345678", "0298765432", "Buyer", "Lee", "", "REF-1");
+            string ex = proxy.SendFaxFromFTPEx(Cert, corp, "kim", 2, new[] { "a.pdf", "b.pdf" }, "0212345678", "0298765432", "Buyer", "Lee", "", "REF-2");
+            string[] batch = proxy.SendFaxesFromFTP(Cert, corp, "kim", "c.pdf", 2, new[] {
+                new FaxMessage { ToNumber = "0311111111", ReceiveName = "Park" }, new FaxMessage { ToNumber = "0322222222", ReceiveName = "Choi" } }, "20261224100000");
+            string[] batchEx = proxy.SendFaxesFromFTPEx(Cert, corp, "kim", 1, new[] { "d.pdf" }, 1, new[] { new FaxMessage { ToNumber = "0333333333" } }, "");
+            Assert.Equal(5, new[] { one, ex }.Concat(batch).Concat(batchEx).Distinct().Count());
+            string again = proxy.ReSendFax(Cert, corp, "kim", one, "REF-3");
+            Assert.NotEqual(one, again);
+            Assert.Equal("0298765432", proxy.GetFaxMessage(Cert, corp, again).ToNumber);
+            Assert.Equal("0399999999", proxy.GetFaxMessage(Cert, corp, proxy.ReSendFaxEx(Cert, corp, "kim", one, "REF-4", "0399999999")).ToNumber);
+            Assert.Null(proxy.ReSendFax(Cert, corp, "kim", "NONE", "REF-5"));
+            Assert.Equal(1, proxy.CancelReservedFaxMessage(Cert, corp, batch[0]));
+            Assert.Equal(0, proxy.GetFaxSendState(Cert, corp, batch[0]));
+            Assert.Equal(ServiceState.UnknownKey, proxy.CancelReservedFaxMessage(Cert, corp, "NONE"));
+        }
+
+        [Fact]
+        public void Reading() {
+            string one = proxy.SendFaxFromFTP(Cert, corp, "kim", "a.pdf", "0212345678", "0298765432", "Buyer", "Lee", "", "REF");
+            string[] batch = proxy.SendFaxesFromFTP(Cert, corp, "kim", "c.pdf", 2, new[] {
+                new FaxMessage { ToNumber = "0311111111", ReceiveName = "Park", RefKey = "REF" }, new FaxMessage { ToNumber = "0322222222", ReceiveName = "Choi" } }, "");
+            Assert.Equal(1, proxy.GetFaxSendState(Cert, corp, one));
+            FaxMessage read = proxy.GetFaxMessage(Cert, corp, one);
+            Assert.Equal(new[] { one, "a.pdf", "Lee" }, new[] { read.SendKey, read.FileName, read.ReceiveName });
+            Assert.Equal("c.pdf", proxy.GetFaxMessageEx(Cert, corp, batch[1]).FileName);
+            Assert.Equal(new[] { "Park", "Choi" }, proxy.GetFaxSendMessages(Cert, corp, batch).Select(m => m.ReceiveName));
+            Assert.Equal(new[] { "Park", "Choi" }, proxy.GetFaxSendMessagesEx(Cert, corp, batch).Select(m => m.ReceiveName));
+            Assert.Equal(new[] { one, batch[0] }, proxy.GetFaxSendMessagesByRefKey(Cert, corp, "REF").Select(m => m.SendKey));
+            Assert.Equal(2, proxy.GetFaxSendMessagesByRefKeyEx(Cert, corp, "REF").Length);
+            PagedFaxMessages page = proxy.GetFaxSendMessagesByPaging(Cert, corp, "20261201", "20261231", 2, 2);
+            Assert.Equal(new[] { 3, 2 }, new[] { page.MaxIndex, page.MaxPageNum });
+            Assert.Equal(new[] { batch[1] }, page.FaxMessageList.Select(m => m.SendKey));
+            Assert.StartsWith("http://localhost/GetFaxFileURL?", proxy.GetFaxFileURL(Cert, corp, one, 1).Single());
+            Assert.Equal(ServiceState.UnknownKey, proxy.GetFaxSendState(Cert, corp, "NONE"));
+            Assert.Null(proxy.GetFaxMessage(Cert, corp, "NONE"));
         }
     }
 }

@@ -3,6 +3,7 @@ namespace BaroService.Tests {
     using System.Linq;
     using System.Threading;
     using System.Web.Services.Protocols;
+    using BaroService.StandIn;
     using 문자전송.BaroService_SMS;
     using Xunit;
 
@@ -101,6 +102,42 @@ namespace BaroService.Tests {
         public void ProxyTakesItsUrlFromSettings() {
             // the test host has no application configuration, so Settings give their default
             Assert.Equal("https://testws.baroservice.com/SMS.asmx", new BaroService_SMS().Url);
+        }
+
+        [Fact]
+        public void Sending() {
+            string sms = proxy.SendSMSMessage(Cert, corp, "kim", "0212345678", "Lee", "01011112222", "Hello", "", "REF");
+            string lms = proxy.SendLMSMessage(Cert, corp, "kim", "0212345678", "Lee", "01011112222", "Subject", "Long", "", "");
+            string mms = proxy.SendMMSMessage(Cert, corp, "kim", "0212345678", "Lee", "01011112222", "Subject", "Picture", new byte[] { 1, 2, 3 }, "", "");
+            string ftp = proxy.SendMMSMessageFromFTP(Cert, corp, "kim", "0212345678", "Lee", "01011112222", "Subject", "Picture", "p.jpg", "", "");
+            string message = proxy.SendMessage(Cert, corp, "kim", "0212345678", "Lee", "01011112222", "Any", "", "");
+            string receipt = proxy.SendMessages(Cert, corp, "kim", 2, true, new[] {
+                new XMSMessage { ToName = "Park", ToNumber = "01033334444", Contents = "Hi" }, new XMSMessage { ToName = "Choi", ToNumber = "01055556666", Contents = "Hi" } }, "20261224100000");
+            Assert.Equal(6, new[] { sms, lms, mms, ftp, message, receipt }.Distinct().Count());
+            Assert.Equal(1, proxy.CancelReservedSMSMessage(Cert, corp, sms));
+            Assert.Equal(0, proxy.GetSMSSendState(Cert, corp, sms));
+            Assert.Equal(1, proxy.CancelReservedSMSMessageByReceiptNum(Cert, corp, receipt));
+            Assert.Equal(new[] { 0, 0 }, proxy.GetMessagesByReceiptNum(Cert, corp, receipt).Select(m => m.SendState));
+            Assert.Equal(ServiceState.UnknownKey, proxy.CancelReservedSMSMessage(Cert, corp, "NONE"));
+            Assert.Equal(ServiceState.UnknownKey, proxy.CancelReservedSMSMessageByReceiptNum(Cert, corp, "NONE"));
+        }
+
+        [Fact]
+        public void Reading() {
+            string sms = proxy.SendSMSMessage(Cert, corp, "kim", "0212345678", "Lee", "01011112222", "Hello", "", "REF");
+            string lms = proxy.SendLMSMessage(Cert, corp, "kim", "0212345678", "Kang", "01022223333", "Subject", "Long", "", "REF");
+            string receipt = proxy.SendMessages(Cert, corp, "kim", 2, true, new[] {
+                new XMSMessage { ToName = "Park", ToNumber = "01033334444", Contents = "Hi Park" }, new XMSMessage { ToName = "Choi", ToNumber = "01055556666", Contents = "Hi Choi" } }, "");
+            Assert.Equal(1, proxy.GetSMSSendState(Cert, corp, sms));
+            SMSMessage read = proxy.GetSMSSendMessage(Cert, corp, sms);
+            Assert.Equal(new[] { sms, "Lee", "01011112222", "Hello", "REF" }, new[] { read.SendKey, read.ToName, read.ToNumber, read.Contents, read.RefKey });
+            Assert.Equal(new[] { "Lee", "Kang" }, proxy.GetSMSSendMessages(Cert, corp, new[] { sms, lms }).Select(m => m.ToName));
+            Assert.Equal(new[] { sms, lms }, proxy.GetSMSSendMessagesByRefKey(Cert, corp, "REF").Select(m => m.SendKey));
+            Assert.Equal(new[] { "Hi Park", "Hi Choi" }, proxy.GetMessagesByReceiptNum(Cert, corp, receipt).Select(m => m.Contents));
+            PagedSMSMessages page = proxy.GetSMSSendMessagesByPaging(Cert, corp, "20261201", "20261231", 3, 1);
+            Assert.Equal(new[] { 1, 3, 4, 2 }, new[] { page.CurrentPage, page.CountPerPage, page.MaxIndex, page.MaxPageNum });
+            Assert.Equal(ServiceState.UnknownKey, proxy.GetSMSSendState(Cert, corp, "NONE"));
+            Assert.Empty(proxy.GetMessagesByReceiptNum(Cert, corp, "NONE"));
         }
     }
 }
