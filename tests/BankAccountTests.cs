@@ -3,6 +3,7 @@ namespace BaroService.Tests {
     using System.Linq;
     using System.Threading;
     using System.Web.Services.Protocols;
+    using BaroService.StandIn;
     using 계좌조회.BaroService_BANKACCOUNT;
     using Xunit;
 
@@ -103,6 +104,40 @@ namespace BaroService.Tests {
         public void ProxyTakesItsUrlFromSettings() {
             // the test host has no application configuration, so Settings give their default
             Assert.Equal("https://testws.baroservice.com/BANKACCOUNT.asmx", new BaroService_BANKACCOUNT().Url);
+        }
+
+        int Regist(string num) {
+            return proxy.RegistBankAccount(Cert, corp, "DAY", "KB", "C", num, "1234", "web", "webpw", "", "Main", "Sales");
+        }
+
+        [Fact]
+        public void Accounts() {
+            Assert.Equal(1, Regist("100"));
+            Assert.Equal(1, Regist("200"));
+            Assert.Equal(1, proxy.UpdateBankAccount(Cert, corp, "200", "1234", "web", "webpw", "", "Second", "Costs"));
+            Assert.Equal(new[] { "Main", "Second" }, proxy.GetBankAccount(Cert, corp).Select(a => a.Alias));
+            Assert.Equal(2, proxy.GetBankAccountEx(Cert, corp, 1).Length);
+            Assert.Equal(1, proxy.StopBankAccount(Cert, corp, "200"));
+            Assert.Equal(1, proxy.CancelStopBankAccount(Cert, corp, "200"));
+            Assert.Equal(1, proxy.ReRegistBankAccount(Cert, corp, "200"));
+            Assert.Equal(1, proxy.RefreshBankAccount(Cert, corp, "kim", "200"));
+            Assert.Equal(ServiceState.UnknownKey, proxy.StopBankAccount(Cert, corp, "999"));
+            Assert.Equal(1, Regist("100"));
+            Assert.Equal(new[] { "200", "100" }, proxy.GetBankAccount(Cert, corp).Select(a => a.BankAccountNum));
+        }
+
+        [Fact]
+        public void TransactionLogs() {
+            Regist("100");
+            Regist("200");
+            proxy.RefreshBankAccount(Cert, corp, "kim", "100");
+            proxy.StopBankAccount(Cert, corp, "100");
+            PagedBankAccountLog log = proxy.GetBankAccountLog(Cert, corp, "kim", "100", "20261213", 2, 2);
+            Assert.Equal(new[] { 2, 2, 3, 2 }, new[] { log.CurrentPage, log.CountPerPage, log.MaxIndex, log.MaxPageNum });
+            Assert.Equal(new[] { "100" }, log.BankAccountLogList.Select(l => l.BankAccountNum));
+            Assert.Equal(3, proxy.GetDailyBankAccountLog(Cert, corp, "kim", "100", "20261213", 10, 1, 1).MaxIndex);
+            Assert.Single(proxy.GetPeriodBankAccountLogEx(Cert, corp, "kim", "200", "20261201", "20261231", 10, 1, 1).BankAccountLogExList);
+            Assert.Equal(0, proxy.GetMonthlyBankAccountLog(Cert, corp, "kim", "999", "202612", 10, 1, 1).MaxIndex);
         }
     }
 }

@@ -3,6 +3,7 @@ namespace BaroService.Tests {
     using System.Linq;
     using System.Threading;
     using System.Web.Services.Protocols;
+    using BaroService.StandIn;
     using 카드조회.BaroService_CARD;
     using Xunit;
 
@@ -103,6 +104,36 @@ namespace BaroService.Tests {
         public void ProxyTakesItsUrlFromSettings() {
             // the test host has no application configuration, so Settings give their default
             Assert.Equal("https://testws.baroservice.com/CARD.asmx", new BaroService_CARD().Url);
+        }
+
+        int Regist(string num) {
+            return proxy.RegistCard(Cert, corp, "SHINHAN", "C", num, "web", "webpw", "Corp card", "Travel");
+        }
+
+        [Fact]
+        public void Cards() {
+            Assert.Equal(1, Regist("1111"));
+            Assert.Equal(1, Regist("2222"));
+            Assert.Equal(1, proxy.UpdateCard(Cert, corp, "2222", "web", "webpw", "Second", "Meals"));
+            Assert.Equal(new[] { "Corp card", "Second" }, proxy.GetCard(Cert, corp).Select(c => c.Alias));
+            Assert.Equal(2, proxy.GetCardEx(Cert, corp, 1).Length);
+            Assert.Equal(1, proxy.StopCard(Cert, corp, "2222"));
+            Assert.Equal(1, proxy.CancelStopCard(Cert, corp, "2222"));
+            Assert.Equal(1, proxy.ReRegistCard(Cert, corp, "2222"));
+            Assert.Equal(1, proxy.RefreshCard(Cert, corp, "kim", "2222"));
+            Assert.Equal(ServiceState.UnknownKey, proxy.StopCard(Cert, corp, "9999"));
+        }
+
+        [Fact]
+        public void UsageLogs() {
+            Regist("1111");
+            proxy.RefreshCard(Cert, corp, "kim", "1111");
+            PagedCardLog log = proxy.GetCardLog(Cert, corp, "kim", "1111", "20261213", 10, 1);
+            Assert.Equal(new[] { 1, 10, 2, 1 }, new[] { log.CurrentPage, log.CountPerPage, log.MaxIndex, log.MaxPageNum });
+            Assert.Equal(new[] { "1111", "1111" }, log.CardLogList.Select(l => l.CardNum));
+            Assert.Equal(2, proxy.GetCardLogEx(Cert, corp, "kim", "1111", "20261213", 10, 1).CardLogExList.Length);
+            Assert.Equal(2, proxy.GetPeriodCardLogEx2(Cert, corp, "kim", "1111", "20261201", "20261231", 10, 1, 1).CardLogEx2List.Length);
+            Assert.Equal(0, proxy.GetMonthlyCardLog(Cert, corp, "kim", "9999", "202612", 10, 1, 1).MaxIndex);
         }
     }
 }

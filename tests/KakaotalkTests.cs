@@ -3,6 +3,7 @@ namespace BaroService.Tests {
     using System.Linq;
     using System.Threading;
     using System.Web.Services.Protocols;
+    using BaroService.StandIn;
     using 카카오톡전송.BaroService_KAKAOTALK;
     using Xunit;
 
@@ -103,6 +104,50 @@ namespace BaroService.Tests {
         public void ProxyTakesItsUrlFromSettings() {
             // the test host has no application configuration, so Settings give their default
             Assert.Equal("https://testws.baroservice.com/KAKAOTALK.asmx", new BaroService_KAKAOTALK().Url);
+        }
+
+        static KakaotalkATMessage At(string name) {
+            return new KakaotalkATMessage { ToName = name, ToNumber = "01011112222", Contents = "Hello " + name };
+        }
+
+        static KakaotalkFTMessage Ft(string name) {
+            return new KakaotalkFTMessage { ToName = name, ToNumber = "01011112222", Contents = "Hello " + name };
+        }
+
+        [Fact]
+        public void Sending() {
+            string[] one = {
+                proxy.SendATKakaotalk(Cert, corp, "kim", "welcome", "", "N", "0212345678", At("Lee")),
+                proxy.SendFTKakaotalk(Cert, corp, "kim", "@channel", "", false, "N", "0212345678", Ft("Lee")),
+                proxy.SendFIKakaotalk(Cert, corp, "kim", "@channel", "", false, "a.png", "http://img", "N", "0212345678", Ft("Lee")),
+                proxy.SendFWKakaotalk(Cert, corp, "kim", "@channel", "", false, "b.png", "http://img", "N", "0212345678", Ft("Lee")) };
+            string[] many = proxy.SendATKakaotalks(Cert, corp, "kim", "notice", "", "N", "0212345678", new[] { At("Park"), At("Choi") })
+                .Concat(proxy.SendFTKakaotalks(Cert, corp, "kim", "@channel", "", false, "N", "0212345678", new[] { Ft("Park") }))
+                .Concat(proxy.SendFIKakaotalks(Cert, corp, "kim", "@channel", "", false, "a.png", "http://img", "N", "0212345678", new[] { Ft("Park") }))
+                .Concat(proxy.SendFWKakaotalks(Cert, corp, "kim", "@channel", "", false, "b.png", "http://img", "N", "0212345678", new[] { Ft("Park") })).ToArray();
+            Assert.Equal(9, one.Concat(many).Distinct().Count());
+            Assert.Equal(1, proxy.CancelReservedKakaotalk(Cert, corp, many[0]));
+            Assert.Equal(ServiceState.UnknownKey, proxy.CancelReservedKakaotalk(Cert, corp, "NONE"));
+        }
+
+        [Fact]
+        public void Reading() {
+            string one = proxy.SendATKakaotalk(Cert, corp, "kim", "welcome", "20261224100000", "N", "0212345678", At("Lee"));
+            string[] many = proxy.SendFIKakaotalks(Cert, corp, "kim", "@channel", "", true, "a.png", "http://img", "N", "0212345678", new[] { Ft("Park"), Ft("Choi") });
+            Kakaotalk read = proxy.GetSendKakaotalk(Cert, corp, one);
+            Assert.Equal(new[] { one, "welcome", "20261224100000" }, new[] { read.SendKey, read.TemplateName, read.SendDT });
+            Kakaotalk[] reads = proxy.GetSendKakaotalks(Cert, corp, many);
+            Assert.Equal(many, reads.Select(k => k.SendKey));
+            Assert.All(reads, k => Assert.Equal(new object[] { "@channel", "a.png", true }, new object[] { k.ChannelId, k.ImageName, k.AdYN }));
+            Assert.Null(proxy.GetSendKakaotalk(Cert, corp, "NONE"));
+        }
+
+        [Fact]
+        public void ChannelsAndTemplates() {
+            proxy.SendFTKakaotalk(Cert, corp, "kim", "@channel", "", false, "N", "0212345678", Ft("Lee"));
+            proxy.SendATKakaotalk(Cert, corp, "kim", "welcome", "", "N", "0212345678", At("Lee"));
+            Assert.Equal(new[] { "@channel" }, proxy.GetKakaotalkChannels(Cert, corp).Select(c => c.ChannelId));
+            Assert.Equal(new[] { "welcome" }, proxy.GetKakaotalkTemplates(Cert, corp, "").Select(t => t.TemplateName).Where(n => n != null));
         }
     }
 }
