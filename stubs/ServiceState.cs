@@ -57,13 +57,14 @@ namespace BaroService.StandIn {
                 }
             }
             string corp = values.ContainsKey("CorpNum") ? (string)values["CorpNum"] : "";
-            List<KeyValuePair<string, string>> keys = KeysOf(values, items.Count == 1 ? Members(items[0]) : null);
-            Call call = new Call { Op = op, CorpNum = corp, Time = DateTime.Now, Values = Merge(values, items.Count == 1 ? Members(items[0]) : null) };
+            Dictionary<string, object> named = Merge(values, items.Count == 1 ? Members(items[0]) : null);
+            List<KeyValuePair<string, string>> keys = KeysOf(named);
+            Call call = new Call { Op = op, CorpNum = corp, Time = DateTime.Now, Values = named };
             if (!op.StartsWith("Get") && !op.StartsWith("Check")) {
                 calls.Add(call);
             }
             if (op.StartsWith("Check")) {
-                return Check(values, items, keys, corp) ? 1 : 0;
+                return Check(named, keys, corp) ? 1 : 0;
             }
             if ((type == typeof(string) || type == typeof(string[])) && op.EndsWith("URL")) {
                 string url = "http://localhost/" + op + "?" + string.Join("&", values.Where(v => !Secret(v.Key))
@@ -90,12 +91,8 @@ namespace BaroService.StandIn {
                     return null;
                 }
             }
-            if (creates && !op.StartsWith("Update")) {
-                return Keep(op, type, values, items, keys, corp);
-            }
             if (creates) {
-                Keep(op, type, values, items, keys, corp);
-                return 1;
+                return Keep(op, type, values, items, keys, corp);
             }
             if (type == typeof(void)) {
                 return null;
@@ -111,11 +108,10 @@ namespace BaroService.StandIn {
             return Build(op, type, values, keys, corp);
         }
 
-        bool Check(Dictionary<string, object> values, List<object> items, List<KeyValuePair<string, string>> keys, string corp) {
+        bool Check(Dictionary<string, object> named, List<KeyValuePair<string, string>> keys, string corp) {
             if (keys.Count > 0) {
                 return keys.All(k => Held(k, corp));
             }
-            Dictionary<string, object> named = Merge(values, items.Count == 1 ? Members(items[0]) : null);
             List<KeyValuePair<string, object>> asked = named.Where(v => v.Key != "CorpNum" && v.Key != "UserID" && v.Key != "ID" && v.Key != "SenderID" && !Secret(v.Key))
                 .Select(v => new KeyValuePair<string, object>(Regex.Replace(v.Key, "^Check(?=[A-Z])", ""), v.Value)).ToList();
             return records.Any(r => r.Values["CorpNum"].Equals(corp)
@@ -125,7 +121,7 @@ namespace BaroService.StandIn {
         object Keep(string op, Type type, Dictionary<string, object> values, List<object> items, List<KeyValuePair<string, string>> keys, string corp) {
             List<KeyValuePair<string, string>> named = keys.Where(k => k.Key != "RefKey").ToList();
             Record original = records.LastOrDefault(r => op.StartsWith("ReSend") && named.Count > 0 && Holds(r, named, corp) != null);
-            string receipt = string.Format("{0:yyyyMMdd}{1:D8}", DateTime.Now, ++sequence);
+            string receipt = NewKey();
             List<string> made = new List<string>();
             foreach (object item in items.Count > 0 ? items : new List<object> { null }) {
                 Record record = new Record { Op = op, Item = item, Values = Merge(original == null ? null : original.Values, values) };
@@ -133,14 +129,14 @@ namespace BaroService.StandIn {
                 record.Values["CorpNum"] = corp;
                 if (type == typeof(string) || type == typeof(string[])) {
                     string key = items.Count > 1 && type == typeof(string) ? receipt + "-" + (made.Count + 1)
-                        : made.Count == 0 ? receipt : string.Format("{0:yyyyMMdd}{1:D8}", DateTime.Now, ++sequence);
+                        : made.Count == 0 ? receipt : NewKey();
                     record.Values["SendKey"] = key;
                     record.Values["ReceiptNum"] = type == typeof(string) ? receipt : key;
                     made.Add(key);
                 }
                 else if (op.StartsWith("Regist") || op.StartsWith("Update")) {
                     // registering or updating again what a key names replaces it
-                    List<KeyValuePair<string, string>> own = KeysOf(record.Values, null).Where(k => k.Key != "CorpNum" && k.Key != "RefKey").ToList();
+                    List<KeyValuePair<string, string>> own = KeysOf(record.Values).Where(k => k.Key != "CorpNum" && k.Key != "RefKey").ToList();
                     records.RemoveAll(r => own.Count > 0 && Noun(r.Op) == Noun(op) && Holds(r, own, corp) != null
                         && (r.Item == null ? null : r.Item.GetType()) == (item == null ? null : item.GetType()));
                 }
@@ -183,8 +179,8 @@ namespace BaroService.StandIn {
             return 1;
         }
 
-        // The records that a Delete, Stop, Cancel or Update names: those holding the call's keys (all of the
-        // CorpNum's without keys), kept by an operation that names the same thing where there are such.
+        // The records that a Delete, Stop, Cancel or Update names: those holding the call's keys, kept by an
+        // operation that names the same thing where there are such; without keys, see below.
         List<Record> Named(string verb, string noun, Dictionary<string, object> values, List<KeyValuePair<string, string>> keys, string corp) {
             noun = Regex.Replace(noun, "With\\w+$", "");
             List<Record> held = records.Where(r => Holds(r, keys, corp) != null).ToList();
@@ -201,7 +197,7 @@ namespace BaroService.StandIn {
             Type element = list != null ? list.PropertyType.GetElementType() : type.IsArray ? type.GetElementType() : type;
             List<object> found = new List<object>();
             if (Regex.IsMatch(op, "Log(Ex\\d?)?(IK|NK)?$")) {
-                foreach (Call call in calls.Where(c => c.CorpNum == corp && keys.Count > 0 && keys.All(k => c.Values.Any(v => Strip(v.Key) == k.Key && Text(v.Value) == k.Value)))) {
+                foreach (Call call in calls.Where(c => c.CorpNum == corp && keys.Count > 0 && keys.All(k => Under(c.Values, k) != null))) {
                     Dictionary<string, object> entry = Merge(call.Values, null);
                     entry["LogType"] = call.Op;
                     entry["LogDateTime"] = call.Time.ToString("yyyyMMddHHmmss");
@@ -210,8 +206,10 @@ namespace BaroService.StandIn {
             }
             else {
                 List<KeyValuePair<Record, string>> held = new List<KeyValuePair<Record, string>>();
-                foreach (KeyValuePair<string, string> key in keys.Count > 0 ? keys.Where(k => k.Key != "RefKey" || keys.Count == 1) : new KeyValuePair<string, string>[] { new KeyValuePair<string, string>() }) {
-                    List<KeyValuePair<string, string>> one = key.Key == null ? new List<KeyValuePair<string, string>>() : new List<KeyValuePair<string, string>> { key };
+                // the records holding any one of the keys (all of the CorpNum's where the call names none)
+                IEnumerable<List<KeyValuePair<string, string>>> lookups = keys.Count == 0 ? new[] { keys }
+                    : keys.Where(k => k.Key != "RefKey" || keys.Count == 1).Select(k => new List<KeyValuePair<string, string>> { k });
+                foreach (List<KeyValuePair<string, string>> one in lookups) {
                     held.AddRange(records.Select(r => new KeyValuePair<Record, string>(r, Holds(r, one, corp))).Where(h => h.Value != null && !held.Any(x => x.Key == h.Key)));
                 }
                 Func<Record, bool> related = r => r.Item != null && (r.Item.GetType() == element || element.Name.Contains(r.Item.GetType().Name)) || r.Op.Contains(element.Name);
@@ -250,7 +248,7 @@ namespace BaroService.StandIn {
         }
 
         object Fill(Type element, Record record, string side, int position) {
-            if (!IsScalar(element) && element != typeof(object)) {
+            if (!IsScalar(element)) {
                 object result = record.Item != null && record.Item.GetType() == element ? record.Item : Activator.CreateInstance(element);
                 foreach (PropertyInfo p in element.GetProperties().Where(p => p.CanWrite)) {
                     object now = p.GetValue(result, null);
@@ -292,8 +290,8 @@ namespace BaroService.StandIn {
             if (record.Mark != null) {
                 return 0;
             }
-            List<KeyValuePair<string, string>> own = KeysOf(record.Values, null).Where(k => k.Key != "CorpNum" && k.Key != "RefKey").ToList();
-            int later = calls.Count(c => c.CorpNum == (string)record.Values["CorpNum"] && own.Count > 0 && own.Any(k => c.Values.Any(v => Strip(v.Key) == k.Key && Text(v.Value) == k.Value)));
+            List<KeyValuePair<string, string>> own = KeysOf(record.Values).Where(k => k.Key != "CorpNum" && k.Key != "RefKey").ToList();
+            int later = calls.Count(c => c.CorpNum == (string)record.Values["CorpNum"] && own.Any(k => Under(c.Values, k) != null));
             return Math.Max(1, later);
         }
 
@@ -309,7 +307,7 @@ namespace BaroService.StandIn {
             }
             string side = "";
             foreach (KeyValuePair<string, string> key in keys) {
-                string under = record.Values.Where(v => Strip(v.Key) == key.Key && Text(v.Value) == key.Value).Select(v => v.Key).FirstOrDefault();
+                string under = Under(record.Values, key);
                 if (under == null) {
                     return null;
                 }
@@ -318,10 +316,15 @@ namespace BaroService.StandIn {
             return side;
         }
 
+        // The name under which these values hold the key (MgtKey, FromMgtKey, a party's MgtNum, …), or null.
+        static string Under(Dictionary<string, object> values, KeyValuePair<string, string> key) {
+            return values.Where(v => Strip(v.Key) == key.Key && Text(v.Value) == key.Value).Select(v => v.Key).FirstOrDefault();
+        }
+
         // The keys a call names, by their plain names (FromMgtKey → MgtKey, CheckCorpNum → CorpNum, MgtKeyList → each MgtKey).
-        static List<KeyValuePair<string, string>> KeysOf(Dictionary<string, object> values, Dictionary<string, object> record) {
+        static List<KeyValuePair<string, string>> KeysOf(Dictionary<string, object> values) {
             List<KeyValuePair<string, string>> keys = new List<KeyValuePair<string, string>>();
-            foreach (KeyValuePair<string, object> v in Merge(values, record)) {
+            foreach (KeyValuePair<string, object> v in values) {
                 string name = Strip(Regex.Replace(v.Key, "List$", ""));
                 if (Keys.Contains(name) || name == "RefKey" || name == "CorpNum" && v.Key == "CheckCorpNum") {
                     foreach (object one in v.Value is string[] ? (string[])v.Value : new[] { v.Value }) {
@@ -332,6 +335,10 @@ namespace BaroService.StandIn {
                 }
             }
             return keys;
+        }
+
+        string NewKey() {
+            return string.Format("{0:yyyyMMdd}{1:D8}", DateTime.Now, ++sequence);
         }
 
         static string Noun(string op) {

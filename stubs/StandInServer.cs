@@ -22,6 +22,7 @@ namespace BaroService.StandIn {
 
         sealed class Operation {
             public MethodInfo Method;
+            public int Index;
             public XmlSerializer Request;
             public XmlSerializer Response;
         }
@@ -64,13 +65,12 @@ namespace BaroService.StandIn {
                 mappings.Add(importer.ImportMembersMapping(method.Name + "Response", soap.ResponseNamespace, response, true));
                 mappings[mappings.Count - 2].SetKey(method.Name + ":Request");
                 mappings[mappings.Count - 1].SetKey(method.Name + ":Response");
-                ops[soap.Action] = new Operation { Method = method };
+                ops[soap.Action] = new Operation { Method = method, Index = mappings.Count - 2 };
             }
             XmlSerializer[] serializers = XmlSerializer.FromMappings(mappings.ToArray(), proxy);
-            int i = 0;
             foreach (Operation op in ops.Values) {
-                op.Request = serializers[i++];
-                op.Response = serializers[i++];
+                op.Request = serializers[op.Index];
+                op.Response = serializers[op.Index + 1];
             }
             return ops;
         }

@@ -65,7 +65,6 @@ namespace BaroService.Tests {
         public void SiteUrls() {
             Assert.StartsWith("http://localhost/GetCashChargeURL?CorpNum=" + corp + "&", proxy.GetCashChargeURL(Cert, corp, "kim", "pw"));
             Assert.StartsWith("http://localhost/GetCertificateRegistURL?CorpNum=" + corp + "&", proxy.GetCertificateRegistURL(Cert, corp, "kim", "pw"));
-            Assert.StartsWith("http://localhost/GetLoginURL?CorpNum=" + corp + "&", proxy.GetLoginURL(Cert, corp, "kim", "pw"));
             Assert.StartsWith("http://localhost/GetCashBillScrapRequestURL?CorpNum=" + corp + "&", proxy.GetCashBillScrapRequestURL(Cert, corp, "kim", "pw"));
             Assert.StartsWith("http://localhost/GetJicInRegistURL?CorpNum=" + corp + "&", proxy.GetJicInRegistURL(Cert, corp, "kim", "pw"));
             Assert.StartsWith("http://localhost/GetBusinessLicenseRegistURL?CorpNum=" + corp + "&", proxy.GetBusinessLicenseRegistURL(Cert, corp, "kim", "pw"));

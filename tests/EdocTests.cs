@@ -73,7 +73,6 @@ namespace BaroService.Tests {
             Assert.StartsWith("http://localhost/GetBankBookRegistURL?CorpNum=" + corp + "&", proxy.GetBankBookRegistURL(Cert, corp, "kim", "pw"));
             Assert.StartsWith("http://localhost/GetCashChargeURL?CorpNum=" + corp + "&", proxy.GetCashChargeURL(Cert, corp, "kim", "pw"));
             Assert.StartsWith("http://localhost/GetCertificateRegistURL?CorpNum=" + corp + "&", proxy.GetCertificateRegistURL(Cert, corp, "kim", "pw"));
-            Assert.StartsWith("http://localhost/GetLoginURL?CorpNum=" + corp + "&", proxy.GetLoginURL(Cert, corp, "kim", "pw"));
             Assert.StartsWith("http://localhost/GetSMSFromNumberURL?CorpNum=" + corp + "&", proxy.GetSMSFromNumberURL(Cert, corp, "kim", "pw"));
             Assert.StartsWith("http://localhost/GetFaxFromNumberURL?CorpNum=" + corp + "&", proxy.GetFaxFromNumberURL(Cert, corp, "kim", "pw"));
             Assert.Equal("http://localhost/GetLoginURL?CorpNum=" + corp + "&ID=kim", proxy.GetLoginURL(Cert, corp, "kim", "pw"));
