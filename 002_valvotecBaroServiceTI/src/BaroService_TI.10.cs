@@ -1059,6 +1059,11 @@ namespace valvotec.BaroService_TI {
             }
         }
         
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || (url == string.Empty))) {
