@@ -22,6 +22,7 @@ namespace BaroService.StandIn {
             public string Op;
             public object Item;
             public string Mark;
+            public Call Call;
             public Dictionary<string, object> Values;
         }
 
@@ -66,7 +67,7 @@ namespace BaroService.StandIn {
             if (op.StartsWith("Check")) {
                 return Check(named, keys, corp) ? 1 : 0;
             }
-            if ((type == typeof(string) || type == typeof(string[])) && op.EndsWith("URL")) {
+            if ((type == typeof(string) || type == typeof(string[])) && op.Contains("URL")) {
                 string url = "http://localhost/" + op + "?" + string.Join("&", values.Where(v => !Secret(v.Key))
                     .Select(v => v.Key + "=" + Uri.EscapeDataString(Text(v.Value))));
                 return type == typeof(string) ? url : (object)new[] { url };
@@ -92,7 +93,7 @@ namespace BaroService.StandIn {
                 }
             }
             if (creates) {
-                return Keep(op, type, values, items, keys, corp);
+                return Keep(call, type, values, items, keys, corp);
             }
             if (type == typeof(void)) {
                 return null;
@@ -118,13 +119,14 @@ namespace BaroService.StandIn {
                 && asked.All(a => r.Values.ContainsKey(a.Key) && Text(r.Values[a.Key]) == Text(a.Value)));
         }
 
-        object Keep(string op, Type type, Dictionary<string, object> values, List<object> items, List<KeyValuePair<string, string>> keys, string corp) {
+        object Keep(Call call, Type type, Dictionary<string, object> values, List<object> items, List<KeyValuePair<string, string>> keys, string corp) {
+            string op = call.Op;
             List<KeyValuePair<string, string>> named = keys.Where(k => k.Key != "RefKey").ToList();
             Record original = records.LastOrDefault(r => op.StartsWith("ReSend") && named.Count > 0 && Holds(r, named, corp) != null);
             string receipt = NewKey();
             List<string> made = new List<string>();
             foreach (object item in items.Count > 0 ? items : new List<object> { null }) {
-                Record record = new Record { Op = op, Item = item, Values = Merge(original == null ? null : original.Values, values) };
+                Record record = new Record { Op = op, Item = item, Call = call, Values = Merge(original == null ? null : original.Values, values) };
                 record.Values = Merge(record.Values, item == null ? null : Members(item));
                 record.Values["CorpNum"] = corp;
                 if (type == typeof(string) || type == typeof(string[])) {
@@ -222,8 +224,17 @@ namespace BaroService.StandIn {
                     int most = held.Select(h => Overlap(element, h.Key, keys)).DefaultIfEmpty(0).Max();
                     held = held.Where(h => most > 0 && Overlap(element, h.Key, keys) * 2 >= most).ToList();
                 }
+                // a text the call names for a member of the answer, not a key (a ChannelId), narrows it to the records holding it
+                foreach (KeyValuePair<string, object> v in values.Where(v => v.Value is string && (string)v.Value != "" && element.GetProperty(v.Key) != null
+                    && !Keys.Contains(Strip(v.Key)) && v.Key != "RefKey")) {
+                    held = held.Where(h => Text(Lookup(h.Key, v.Key, h.Value)) == (string)v.Value).ToList();
+                }
                 foreach (KeyValuePair<Record, string> h in held) {
-                    found.Add(Fill(element, h.Key, h.Value, found.Count + 1));
+                    // a record that only names the entry (a send, its channel) gives none alike to one found already
+                    object entry = Fill(element, h.Key, h.Value, found.Count + 1);
+                    if (related(h.Key) || !found.Any(f => Print(f) == Print(entry))) {
+                        found.Add(entry);
+                    }
                 }
             }
             if (list != null) {
@@ -251,14 +262,13 @@ namespace BaroService.StandIn {
             if (!IsScalar(element)) {
                 object result = record.Item != null && record.Item.GetType() == element ? record.Item : Activator.CreateInstance(element);
                 foreach (PropertyInfo p in element.GetProperties().Where(p => p.CanWrite)) {
+                    // an int …State member is the state of what the record keeps, whatever a caller passed in it
+                    bool state = p.PropertyType == typeof(int) && p.Name.EndsWith("State");
                     object now = p.GetValue(result, null);
-                    if (now != null && !now.Equals(p.PropertyType.IsValueType ? Activator.CreateInstance(p.PropertyType) : null)) {
+                    if (!state && now != null && !now.Equals(p.PropertyType.IsValueType ? Activator.CreateInstance(p.PropertyType) : null)) {
                         continue;
                     }
-                    object value = Lookup(record, p.Name, side);
-                    if (value == null && p.PropertyType == typeof(int) && p.Name.EndsWith("State")) {
-                        value = State(record);
-                    }
+                    object value = state ? State(record) : Lookup(record, p.Name, side);
                     if (value == null && p.PropertyType == typeof(int) && (p.Name == "Seq" || p.Name.EndsWith("Index"))) {
                         value = position;
                     }
@@ -285,18 +295,20 @@ namespace BaroService.StandIn {
             return element.GetProperties().Count(p => !keys.Any(k => k.Key == p.Name) && Lookup(record, p.Name, null) != null);
         }
 
-        // 1 when kept, one more for each later call made on its key, 0 once cancelled or stopped.
+        // 1 from the call that kept it (a send's, whose key is new, too), one more for each later call made on
+        // its key, 0 once cancelled or stopped.
         int State(Record record) {
             if (record.Mark != null) {
                 return 0;
             }
             List<KeyValuePair<string, string>> own = KeysOf(record.Values).Where(k => k.Key != "CorpNum" && k.Key != "RefKey").ToList();
-            int later = calls.Count(c => c.CorpNum == (string)record.Values["CorpNum"] && own.Any(k => Under(c.Values, k) != null));
+            int later = calls.Count(c => c == record.Call || c.CorpNum == (string)record.Values["CorpNum"] && own.Any(k => Under(c.Values, k) != null));
             return Math.Max(1, later);
         }
 
+        // Whether a record holds the key under its own name: a linkage, holding it as FromMgtKey or ToMgtKey, isn't it.
         bool Held(KeyValuePair<string, string> key, string corp) {
-            return key.Key == "RefKey" || records.Any(r => Holds(r, new List<KeyValuePair<string, string>> { key }, corp) != null);
+            return key.Key == "RefKey" || records.Any(r => Holds(r, new List<KeyValuePair<string, string>> { key }, corp) == "");
         }
 
         // Whether a record of this CorpNum holds all the keys: "" when under their own names, else the side
@@ -353,7 +365,7 @@ namespace BaroService.StandIn {
         }
 
         // A record's values by name; those of the parties it holds (a TaxInvoice's InvoicerParty first) where
-        // the record itself has no value of that name.
+        // the record itself has no value of that name, and each also under its party's name (InvoicerCorpName).
         static Dictionary<string, object> Members(object item) {
             Dictionary<string, object> members = new Dictionary<string, object>();
             foreach (PropertyInfo p in item.GetType().GetProperties()) {
@@ -368,9 +380,14 @@ namespace BaroService.StandIn {
                     if (!members.ContainsKey(v.Key)) {
                         members[v.Key] = v.Value;
                     }
+                    members[Regex.Replace(p.Name, "Party$", "") + v.Key] = v.Value;
                 }
             }
             return members;
+        }
+
+        static string Print(object entry) {
+            return IsScalar(entry.GetType()) ? Text(entry) : string.Join("\n", Members(entry).Select(v => v.Key + "=" + Text(v.Value)));
         }
 
         static Dictionary<string, object> Merge(Dictionary<string, object> first, Dictionary<string, object> second) {

@@ -191,6 +191,9 @@ namespace BaroService.Tests {
             Assert.Equal(new[] { "C-1" }, proxy.GetLinkedDocs(Cert, corp, 3, "C-2").Select(d => d.MgtKey));
             Assert.Equal(1, proxy.RemoveDocLinkage(Cert, corp, 3, "C-1", 3, "C-2"));
             Assert.Empty(proxy.GetLinkedDocs(Cert, corp, 3, "C-2"));
+            proxy.MakeDocLinkage(Cert, corp, 3, "C-1", 3, "C-2");
+            Assert.Equal(1, proxy.DeleteCashBill(Cert, corp, "kim", "C-2"));
+            Assert.Equal(new[] { 0, ServiceState.UnknownKey }, new[] { proxy.CheckMgtKeyIsExists(Cert, corp, "kim", "C-2"), proxy.DeleteCashBill(Cert, corp, "kim", "C-2") });
         }
 
         [Fact]

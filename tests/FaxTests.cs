@@ -114,6 +114,7 @@ namespace BaroService.Tests {
             string again = proxy.ReSendFax(Cert, corp, "kim", one, "REF-3");
             Assert.NotEqual(one, again);
             Assert.Equal("0298765432", proxy.GetFaxMessage(Cert, corp, again).ToNumber);
+            Assert.Equal(2, proxy.GetFaxSendState(Cert, corp, one));
             Assert.Equal("0399999999", proxy.GetFaxMessage(Cert, corp, proxy.ReSendFaxEx(Cert, corp, "kim", one, "REF-4", "0399999999")).ToNumber);
             Assert.Null(proxy.ReSendFax(Cert, corp, "kim", "NONE", "REF-5"));
             Assert.Equal(1, proxy.CancelReservedFaxMessage(Cert, corp, batch[0]));
@@ -131,6 +132,7 @@ namespace BaroService.Tests {
             Assert.Equal(new[] { one, "a.pdf", "Lee" }, new[] { read.SendKey, read.FileName, read.ReceiveName });
             Assert.Equal("c.pdf", proxy.GetFaxMessageEx(Cert, corp, batch[1]).FileName);
             Assert.Equal(new[] { "Park", "Choi" }, proxy.GetFaxSendMessages(Cert, corp, batch).Select(m => m.ReceiveName));
+            Assert.Equal(new[] { 1, 1 }, proxy.GetFaxSendMessages(Cert, corp, batch).Select(m => m.SendState));
             Assert.Equal(new[] { "Park", "Choi" }, proxy.GetFaxSendMessagesEx(Cert, corp, batch).Select(m => m.ReceiveName));
             Assert.Equal(new[] { one, batch[0] }, proxy.GetFaxSendMessagesByRefKey(Cert, corp, "REF").Select(m => m.SendKey));
             Assert.Equal(2, proxy.GetFaxSendMessagesByRefKeyEx(Cert, corp, "REF").Length);

@@ -144,9 +144,12 @@ namespace BaroService.Tests {
         [Fact]
         public void ChannelsAndTemplates() {
             proxy.SendFTKakaotalk(Cert, corp, "kim", "@channel", "", false, "N", "0212345678", Ft("Lee"));
+            proxy.SendFTKakaotalks(Cert, corp, "kim", "@channel", "", false, "N", "0212345678", new[] { Ft("Park"), Ft("Choi") });
+            proxy.SendFTKakaotalk(Cert, corp, "kim", "@channel2", "", false, "N", "0212345678", Ft("Lee"));
             proxy.SendATKakaotalk(Cert, corp, "kim", "welcome", "", "N", "0212345678", At("Lee"));
-            Assert.Equal(new[] { "@channel" }, proxy.GetKakaotalkChannels(Cert, corp).Select(c => c.ChannelId));
+            Assert.Equal(new[] { "@channel", "@channel2" }, proxy.GetKakaotalkChannels(Cert, corp).Select(c => c.ChannelId));
             Assert.Equal(new[] { "welcome" }, proxy.GetKakaotalkTemplates(Cert, corp, "").Select(t => t.TemplateName).Where(n => n != null));
+            Assert.Equal(new[] { "@channel2" }, proxy.GetKakaotalkTemplates(Cert, corp, "@channel2").Select(t => t.ChannelId));
         }
     }
 }

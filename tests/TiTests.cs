@@ -75,6 +75,8 @@ namespace BaroService.Tests {
             Assert.StartsWith("http://localhost/GetTaxInvoicePrintURL?CorpNum=" + corp + "&", proxy.GetTaxInvoicePrintURL(Cert, corp, "MgtKey-1", "kim", "pw"));
             Assert.StartsWith("http://localhost/GetTaxInvoicesPrintURL?CorpNum=" + corp + "&", proxy.GetTaxInvoicesPrintURL(Cert, corp, new[] { "K-1", "K-2" }, "kim", "pw"));
             Assert.StartsWith("http://localhost/GetTaxinvoiceMailURL?CorpNum=" + corp + "&", proxy.GetTaxinvoiceMailURL(Cert, corp, "MgtKey-1"));
+            Assert.Equal("http://localhost/GetTaxInvoicePopUpURLIK?CorpNum=" + corp + "&InvoiceKey=IK-1&ID=kim", proxy.GetTaxInvoicePopUpURLIK(Cert, corp, "IK-1", "kim", "pw"));
+            Assert.Equal("http://localhost/GetTaxInvoiceMailURLNK?CorpNum=" + corp + "&NTSConfirmNum=NK-1", proxy.GetTaxInvoiceMailURLNK(Cert, corp, "NK-1"));
             Assert.StartsWith("http://localhost/GetTaxInvoiceScrapRequestURL?CorpNum=" + corp + "&", proxy.GetTaxInvoiceScrapRequestURL(Cert, corp, "kim", "pw"));
             Assert.Equal("http://localhost/GetLoginURL?CorpNum=" + corp + "&ID=kim", proxy.GetLoginURL(Cert, corp, "kim", "pw"));
         }
@@ -175,6 +177,8 @@ namespace BaroService.Tests {
             Assert.Equal(new[] { 2, 2, 3, 2 }, new[] { page.CurrentPage, page.CountPerPage, page.MaxIndex, page.MaxPageNum });
             Assert.Equal("11000", page.SimpleTaxInvoiceList.Single().TotalAmount);
             Assert.Equal(3, proxy.GetTaxInvoicePurchaseList(Cert, corp, "kim", 1, "20261213", 10, 1).SimpleTaxInvoiceList.Length);
+            SimpleTaxInvoiceEx ex = proxy.GetTaxInvoiceSalesListEx(Cert, corp, "kim", 1, "20261213", 2, 1).SimpleTaxInvoiceExList[0];
+            Assert.Equal(new[] { "Seller", "Buyer" }, new[] { ex.InvoicerCorpName, ex.InvoiceeCorpName });
             Assert.Equal(3, proxy.GetPeriodTaxInvoiceSalesList(Cert, corp, "kim", 1, 1, "20261201", "20261231", 10, 1).MaxIndex);
             Assert.Equal(0, stand.Proxy<BaroService_TI>().GetTaxInvoiceSalesList(Cert, stand.NewCorpNum(), "kim", 1, "20261213", 10, 1).MaxIndex);
         }
