@@ -93,7 +93,7 @@ namespace BaroService.StandIn {
                 }
             }
             if (creates) {
-                return Keep(call, type, values, items, keys, corp);
+                return Keep(call, type, values, items, keys);
             }
             if (type == typeof(void)) {
                 return null;
@@ -119,8 +119,8 @@ namespace BaroService.StandIn {
                 && asked.All(a => r.Values.ContainsKey(a.Key) && Text(r.Values[a.Key]) == Text(a.Value)));
         }
 
-        object Keep(Call call, Type type, Dictionary<string, object> values, List<object> items, List<KeyValuePair<string, string>> keys, string corp) {
-            string op = call.Op;
+        object Keep(Call call, Type type, Dictionary<string, object> values, List<object> items, List<KeyValuePair<string, string>> keys) {
+            string op = call.Op, corp = call.CorpNum;
             List<KeyValuePair<string, string>> named = keys.Where(k => k.Key != "RefKey").ToList();
             Record original = records.LastOrDefault(r => op.StartsWith("ReSend") && named.Count > 0 && Holds(r, named, corp) != null);
             string receipt = NewKey();
